@@ -1,0 +1,6 @@
+using Android.Runtime;
+using Java.Interop;
+using Java.Lang;
+
+namespace Com.Squareup.Moshi {
+}

@@ -1,0 +1,106 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Core.Paymentcollection.Manualentry {
+
+	/// <java-name>com/stripe/core/paymentcollection/manualentry/ExpiryDateEntryHandler</java-name>
+	[global::Android.Runtime.Register ("com/stripe/core/paymentcollection/manualentry/ExpiryDateEntryHandler", DoNotGenerateAcw=true)]
+	public sealed class ExpiryDateEntryHandler : global::Com.Stripe.Core.Paymentcollection.Manualentry.ManualEntryHandler {
+		internal static new nint class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "_members.JniPeerType.GetClass<T>() uses reflection but is annotated with " +
+		 "RequiresUnreferenceCode. " +
+		 "Java.Interop.JniPeerMembers.JniPeerTypeManager are explicitly preserved.")]
+		[global::System.Diagnostics.Contracts.Pure]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get {
+				return _members;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override nint ThresholdClass {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get {
+				return _members.ManagedPeerType;
+			}
+		}
+
+		/// <summary>
+		/// Wraps an expiry step handler that already exists in Java. It does not call the Java
+		/// constructor.
+		/// </summary>
+		internal ExpiryDateEntryHandler (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>
+		/// The JNI name must match the Register attribute exactly, or constructor and onEnter
+		/// lookups fail at run time.
+		/// </summary>
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/stripe/core/paymentcollection/manualentry/ExpiryDateEntryHandler", typeof (global::Com.Stripe.Core.Paymentcollection.Manualentry.ExpiryDateEntryHandler));
+
+		/// <java-name>
+		///	&lt;init&gt;
+		///	(Lcom/stripe/core/paymentcollection/PaymentCollectionEventDelegate;)V
+		///</java-name>
+		[global::Android.Runtime.Register (".ctor", "(Lcom/stripe/core/paymentcollection/PaymentCollectionEventDelegate;)V", "")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Type.GetType(string) cannot be statically analyzed. Use strong type checking instead.")]
+		public unsafe ExpiryDateEntryHandler (global::Com.Stripe.Core.Paymentcollection.IPaymentCollectionEventDelegate? eventDelegate) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A handle is present when the runtime is wrapping an object created on the Java side.
+			// Skipping the rest avoids building a second Java object.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null delegate becomes a null JNI reference. A non-Java.Lang.Object
+				// implementation makes the cast throw InvalidCastException.
+				__args [0] = new JniArgumentValue ((eventDelegate == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) eventDelegate).Handle);
+				// The class is sealed, so the check always picks ExpiryDateEntryHandler.
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/stripe/core/paymentcollection/PaymentCollectionEventDelegate;)V", (((object) this).GetType () == typeof (global::Com.Stripe.Core.Paymentcollection.Manualentry.ExpiryDateEntryHandler)) ? typeof (global::Com.Stripe.Core.Paymentcollection.Manualentry.ExpiryDateEntryHandler) : typeof (ExpiryDateEntryHandler), __args);
+				// The handle must be attached before FinishCreateInstance so that the constructor
+				// step completes on this peer.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/stripe/core/paymentcollection/PaymentCollectionEventDelegate;)V", this, __args);
+			} finally {
+				// Keeps the delegate's wrapper alive until both JNI calls return, so the handle
+				// passed in stays valid.
+				global::System.GC.KeepAlive (eventDelegate);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.paymentcollection.manualentry']/class[@name='ExpiryDateEntryHandler']/method[@name='onEnter' and count(parameter)=2 and parameter[1][@type='com.stripe.core.paymentcollection.manualentry.ManualEntryData'] and parameter[2][@type='com.stripe.core.paymentcollection.manualentry.ManualEntryState']]"
+		[global::Android.Runtime.Register ("onEnter", "(Lcom/stripe/core/paymentcollection/manualentry/ManualEntryData;Lcom/stripe/core/paymentcollection/manualentry/ManualEntryState;)V", "")]
+		public unsafe void OnEnter (global::Com.Stripe.Core.Paymentcollection.Manualentry.ManualEntryData? current, global::Com.Stripe.Core.Paymentcollection.Manualentry.ManualEntryState? from)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				// Argument slots follow the JNI signature, data then state. Null values pass as
+				// null references.
+				__args [0] = new JniArgumentValue ((current == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) current).Handle);
+				__args [1] = new JniArgumentValue ((from == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) from).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod ("onEnter.(Lcom/stripe/core/paymentcollection/manualentry/ManualEntryData;Lcom/stripe/core/paymentcollection/manualentry/ManualEntryState;)V", this, __args);
+			} finally {
+				// Keeps both wrappers reachable until onEnter has returned or thrown.
+				global::System.GC.KeepAlive (current);
+				global::System.GC.KeepAlive (from);
+			}
+		}
+
+	}
+}

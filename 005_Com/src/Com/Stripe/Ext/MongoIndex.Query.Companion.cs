@@ -1,0 +1,72 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Ext;
+
+public sealed partial class MongoIndex {
+
+	public sealed partial class Query {
+
+		[global::Android.Runtime.Register ("com/stripe/ext/MongoIndex$Query$Companion", DoNotGenerateAcw=true)]
+		public sealed partial class Companion : global::Java.Lang.Object {
+
+			/// <summary>
+			/// Kotlin synthetic constructor. The DefaultConstructorMarker argument only separates
+			/// this signature and holds no data.
+			/// </summary>
+			[global::Android.Runtime.Register (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
+			public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				// Returns when the runtime has already bound a Java-created companion, so no
+				// duplicate is made.
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (_constructor_marker);
+					var __result = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
+					SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
+				} finally {
+					// Keeps the marker wrapper alive until both creation steps have used its
+					// handle.
+					GC.KeepAlive (_constructor_marker);
+				}
+			}
+
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/ext/MongoIndex$Query$Companion", typeof (Companion));
+
+			internal static new IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get {
+					return _members;
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+#pragma warning disable core1022
+			/// <summary>
+			/// Wraps an existing Java companion reference. The transfer argument decides ownership
+			/// of the handle.
+			/// </summary>
+			internal Companion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+#pragma warning restore core1022
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Proto.Api.Rest {
+
+	[global::Android.Runtime.Register ("com/stripe/proto/api/rest/PaymentMethodOptionsExt", DoNotGenerateAcw=true)]
+	public sealed partial class PaymentMethodOptionsExt : global::Java.Lang.Object {
+
+		/// <summary>
+		/// Each read fetches the Java singleton from the static INSTANCE field again through JNI.
+		/// GetObject takes over the returned local reference because of TransferLocalRef, so no
+		/// reference is left to free here.
+		/// </summary>
+		[global::Android.Runtime.Register ("INSTANCE")]
+		public static global::Com.Stripe.Proto.Api.Rest.PaymentMethodOptionsExt Instance {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Rest.PaymentMethodOptionsExt> (_members.StaticFields.GetObjectValue ("INSTANCE.Lcom/stripe/proto/api/rest/PaymentMethodOptionsExt;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Used when wrapping a Java object that already exists. Whether this peer owns the handle
+		/// depends on the transfer flag passed in.
+		/// </summary>
+		internal PaymentMethodOptionsExt (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		/// <summary>
+		/// Every field and method lookup in this type resolves against this JNI class name, so it
+		/// must match the Java class exactly.
+		/// </summary>
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/stripe/proto/api/rest/PaymentMethodOptionsExt", typeof (PaymentMethodOptionsExt));
+	}
+}

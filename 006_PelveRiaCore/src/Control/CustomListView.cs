@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace PelveRia.Core.Control
+{
+    public class CustomListView : ListView
+    {   
+    }
+}

@@ -1,0 +1,9 @@
+namespace PelveRia.Core.Logging
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    class ILogWriter
+    {
+    }
+}
