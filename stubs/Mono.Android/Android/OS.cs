@@ -1,0 +1,116 @@
+// Stand-in for Android.OS of Mono.Android: parcels, binders, bundles and the build values of a generic device.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.OS
+{
+    [Register("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
+    public interface IInterface
+    {
+        IBinder AsBinder();
+    }
+
+    [Register("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
+    public interface IBinder
+    {
+    }
+
+    [Register("android/os/IBinder", DoNotGenerateAcw = true)]
+    internal class IBinderInvoker : Java.Lang.Object, IBinder
+    {
+        public IBinderInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    [Register("android/os/IInterface", DoNotGenerateAcw = true)]
+    internal class IInterfaceInvoker : Java.Lang.Object, IInterface
+    {
+        public IInterfaceInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public IBinder AsBinder() => null;
+    }
+
+    [Register("android/os/Binder", DoNotGenerateAcw = true)]
+    public partial class Binder : Java.Lang.Object, IBinder
+    {
+        public Binder() { }
+
+        protected Binder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Flags]
+    public enum ParcelableWriteFlags
+    {
+        None = 0,
+        ReturnValue = 1,
+    }
+
+    [Register("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+    public interface IParcelable
+    {
+        int DescribeContents();
+
+        void WriteToParcel(Parcel dest, ParcelableWriteFlags flags);
+    }
+
+    [Register("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+    public interface IParcelableCreator
+    {
+        Java.Lang.Object CreateFromParcel(Parcel source);
+
+        Java.Lang.Object[] NewArray(int size);
+    }
+
+    [Register("android/os/Parcel", DoNotGenerateAcw = true)]
+    public sealed partial class Parcel : Java.Lang.Object
+    {
+        internal Parcel(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/os/PowerManager", DoNotGenerateAcw = true)]
+    public sealed partial class PowerManager : Java.Lang.Object
+    {
+        internal PowerManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/os/HardwarePropertiesManager", DoNotGenerateAcw = true)]
+    public partial class HardwarePropertiesManager : Java.Lang.Object
+    {
+        protected HardwarePropertiesManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    public enum BuildVersionCodes
+    {
+        R = 30,
+        S = 31,
+        Tiramisu = 33,
+    }
+
+    // Build values of a generic emulator image.
+    [Register("android/os/Build", DoNotGenerateAcw = true)]
+    public partial class Build : Java.Lang.Object
+    {
+        public static string Manufacturer => "unknown";
+
+        public static string Model => "Android SDK built for x86_64";
+
+        public static string Device => "generic_x86_64";
+
+        [Register("android/os/Build$VERSION", DoNotGenerateAcw = true)]
+        public partial class VERSION : Java.Lang.Object
+        {
+            public static BuildVersionCodes SdkInt => BuildVersionCodes.Tiramisu;
+        }
+    }
+}
+
+namespace Android.OS
+{
+    [Register("android/os/Bundle", DoNotGenerateAcw = true)]
+    public sealed partial class Bundle : Java.Lang.Object
+    {
+        public Bundle() { }
+
+        internal Bundle(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
