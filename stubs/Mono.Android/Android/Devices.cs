@@ -1,25 +1,84 @@
-// Stand-in for Mono.Android's Bluetooth, USB, Wi-Fi, network and audio classes the bindings name (no radios here).
+// Stand-in for Mono.Android's Bluetooth, USB, Wi-Fi, network, audio, media store and print classes (no radios here).
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Bluetooth
 {
+    public enum MajorDeviceClass
+    {
+        Misc = 0,
+        Computer = 256,
+        Phone = 512,
+        Networking = 768,
+        AudioVideo = 1024,
+        Peripheral = 1280,
+        Imaging = 1536,
+        Wearable = 1792,
+        Toy = 2048,
+        Health = 2304,
+        Uncategorized = 7936,
+    }
+
+    // This device has no Bluetooth radio: the manager has no adapter, and there is no default adapter.
+    [Register("android/bluetooth/BluetoothManager", DoNotGenerateAcw = true)]
+    public sealed partial class BluetoothManager : Java.Lang.Object
+    {
+        internal BluetoothManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        internal BluetoothManager()
+        {
+        }
+
+        public BluetoothAdapter Adapter => null;
+    }
+
     [Register("android/bluetooth/BluetoothAdapter", DoNotGenerateAcw = true)]
     public sealed partial class BluetoothAdapter : Java.Lang.Object
     {
-        internal BluetoothAdapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        internal BluetoothAdapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public static BluetoothAdapter DefaultAdapter => null;
+
+        public bool IsEnabled { get; }
+
+        public ICollection<BluetoothDevice> BondedDevices { get; } = new List<BluetoothDevice>();
     }
 
     [Register("android/bluetooth/BluetoothDevice", DoNotGenerateAcw = true)]
     public sealed partial class BluetoothDevice : Java.Lang.Object
     {
-        internal BluetoothDevice(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        internal BluetoothDevice(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public string Name { get; }
+
+        public string Address { get; }
+
+        public BluetoothClass BluetoothClass { get; }
     }
 
-    [Register("android/bluetooth/BluetoothManager", DoNotGenerateAcw = true)]
-    public sealed partial class BluetoothManager : Java.Lang.Object
+    [Register("android/bluetooth/BluetoothClass", DoNotGenerateAcw = true)]
+    public sealed partial class BluetoothClass : Java.Lang.Object
     {
-        internal BluetoothManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        internal BluetoothClass(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public MajorDeviceClass MajorDeviceClass { get; }
+    }
+
+    [Register("android/bluetooth/BluetoothSocket", DoNotGenerateAcw = true)]
+    public sealed partial class BluetoothSocket : Java.Lang.Object
+    {
+        internal BluetoothSocket(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
     }
 }
 
@@ -105,5 +164,83 @@ namespace Android.Stripe.Lorbetix
     public partial class CustServiceManager : Java.Lang.Object
     {
         protected CustServiceManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
+
+namespace Android.Media
+{
+    [Register("android/media/MediaScannerConnection", DoNotGenerateAcw = true)]
+    public partial class MediaScannerConnection : Java.Lang.Object
+    {
+        readonly IMediaScannerConnectionClient _client;
+
+        public MediaScannerConnection(Android.Content.Context context, IMediaScannerConnectionClient client)
+        {
+            _client = client;
+        }
+
+        public bool IsConnected { get; private set; }
+
+        public void Connect()
+        {
+            IsConnected = true;
+            _client?.OnMediaScannerConnected();
+        }
+
+        public void ScanFile(string path, string mimeType)
+        {
+            Console.Out.WriteLine($"media scan: {path}");
+            _client?.OnScanCompleted(path, Android.Net.Uri.Parse("file://" + path));
+        }
+
+        public void Disconnect()
+        {
+            IsConnected = false;
+        }
+
+        [Register("android/media/MediaScannerConnection$MediaScannerConnectionClient", "", "")]
+        public interface IMediaScannerConnectionClient
+        {
+            void OnMediaScannerConnected();
+
+            void OnScanCompleted(string path, Android.Net.Uri uri);
+        }
+    }
+}
+
+namespace Android.Provider
+{
+    [Register("android/provider/MediaStore", DoNotGenerateAcw = true)]
+    public sealed partial class MediaStore : Java.Lang.Object
+    {
+        public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
+        public const string ExtraOutput = "output";
+
+        [Register("android/provider/MediaStore$MediaColumns", "", "")]
+        public interface IMediaColumns
+        {
+            public const string DisplayName = "_display_name";
+            public const string MimeType = "mime_type";
+            public const string RelativePath = "relative_path";
+            public const string Size = "_size";
+            public const string Title = "title";
+        }
+
+        [Register("android/provider/MediaStore$Downloads", DoNotGenerateAcw = true)]
+        public sealed partial class Downloads : Java.Lang.Object
+        {
+            public static Android.Net.Uri ExternalContentUri { get; } = Android.Net.Uri.Parse("content://media/external/downloads");
+        }
+    }
+}
+
+namespace Android.Print
+{
+    [Register("android/print/PrintManager", DoNotGenerateAcw = true)]
+    public sealed partial class PrintManager : Java.Lang.Object
+    {
+        internal PrintManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
     }
 }

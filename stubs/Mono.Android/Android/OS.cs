@@ -1,6 +1,7 @@
 // Stand-in for Android.OS of Mono.Android: parcels, binders, bundles and the build values of a generic device.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace Android.OS
@@ -45,7 +46,7 @@ namespace Android.OS
         ReturnValue = 1,
     }
 
-    [Register("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+    [Register("android/os/Parcelable", "", "")]
     public interface IParcelable
     {
         int DescribeContents();
@@ -53,7 +54,7 @@ namespace Android.OS
         void WriteToParcel(Parcel dest, ParcelableWriteFlags flags);
     }
 
-    [Register("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+    [Register("android/os/Parcelable$Creator", "", "")]
     public interface IParcelableCreator
     {
         Java.Lang.Object CreateFromParcel(Parcel source);
@@ -81,6 +82,7 @@ namespace Android.OS
 
     public enum BuildVersionCodes
     {
+        Q = 29,
         R = 30,
         S = 31,
         Tiramisu = 33,
@@ -109,8 +111,66 @@ namespace Android.OS
     [Register("android/os/Bundle", DoNotGenerateAcw = true)]
     public sealed partial class Bundle : Java.Lang.Object
     {
-        public Bundle() { }
+        readonly Dictionary<string, object> _values = new Dictionary<string, object>();
 
-        internal Bundle(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public Bundle()
+        {
+        }
+
+        internal Bundle(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public ICollection<string> KeySet() => _values.Keys;
+
+        public int Size() => _values.Count;
+
+        public bool ContainsKey(string key) => _values.ContainsKey(key);
+
+        public void PutString(string key, string value) => _values[key] = value;
+
+        public string GetString(string key) => _values.TryGetValue(key, out var value) ? value as string : null;
+
+        public void PutInt(string key, int value) => _values[key] = value;
+
+        public int GetInt(string key) => _values.TryGetValue(key, out var value) && value is int i ? i : 0;
+
+        public void PutBoolean(string key, bool value) => _values[key] = value;
+
+        public bool GetBoolean(string key) => _values.TryGetValue(key, out var value) && value is bool b && b;
+
+        public void PutByteArray(string key, byte[] value) => _values[key] = value;
+
+        public byte[] GetByteArray(string key) => _values.TryGetValue(key, out var value) ? value as byte[] : null;
+
+        public void PutAll(Bundle bundle)
+        {
+            foreach (var pair in bundle._values)
+            {
+                _values[pair.Key] = pair.Value;
+            }
+        }
+
+        internal void Put(string key, object value) => _values[key] = value;
+
+        internal object Get(string key) => _values.TryGetValue(key, out var value) ? value : null;
+
+        internal string Describe()
+        {
+            return string.Join(", ", _values.Select(p => p.Key + "=" + (p.Value is System.Collections.IEnumerable list && !(p.Value is string)
+                ? "[" + string.Join(", ", list.Cast<object>()) + "]"
+                : p.Value)));
+        }
+
+        public override string ToString() => "Bundle[{" + Describe() + "}]";
+    }
+
+    // The shared storage of the device: a folder on the host (StorageRoot, settable by the host).
+    public static class Environment
+    {
+        public const string DirectoryDownloads = "Download";
+        public const string DirectoryPictures = "Pictures";
+
+        public static string StorageRoot { get; set; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "androidhost", "sdcard");
     }
 }
