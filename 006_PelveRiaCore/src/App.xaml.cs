@@ -5,8 +5,6 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using PelveRia.Core.Helpers;
-using PelveRia.Core.Infrastructure;
-using PelveRia.Core.Extensions;
 using PelveRia.Core.Model;
 using PelveRia.Core.ViewModel;
 using PelveRia.Core.Platform;

@@ -9,7 +9,7 @@ namespace PelveRia.Core.Control
     /// payment, identity-check and photo results. Of these, only ScanResultAction and UrlAction are
     /// invoked in this class.
     /// </summary>
-    public class CustomWebView : View
+    public class CustomWebView : Xamarin.Forms.View
     {
         /// <summary>
         /// Defaults to null until a page sets or binds it.

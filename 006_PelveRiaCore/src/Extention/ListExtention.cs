@@ -17,8 +17,8 @@ public static class ListExtention
                                             Func<T, string> url,
                                             Func<T, string> icon,
                                             Color textColor,
-                                            Func<T, string> id,
-                                            bool isNavigate)
+                                            Func<T, string> id = null,
+                                            bool isNavigate = false)
                                             where T : class
     {
         if (list != null)

@@ -1,7 +1,6 @@
 using Plugin.Settings;
 using Plugin.Settings.Abstractions;
 using PelveRia.Core.Config;
-using PelveRia.Core.Constants;
 
 namespace PelveRia.Core.Helpers
 {

@@ -2,6 +2,8 @@ using Acr.UserDialogs;
 
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(PelveRia.Core.Platform.DialogService))]
+
 namespace PelveRia.Core.Platform
 {
     /// <summary>

@@ -15,6 +15,8 @@ using Xamarin.Forms;
 
 using XamarinUniversity.Infrastructure;
 
+[assembly: Dependency(typeof(PelveRia.Core.Platform.PopupService))]
+
 namespace PelveRia.Core.Platform
 {
     public class PopupService : IPopupService

@@ -11,6 +11,7 @@ namespace PelveRia.Core.View
 
         public MenuItemsPage()
         {
+            BindingContext = DependencyService.Get<ViewModel.MainViewModel>();
             InitializeComponent();
         }
 

@@ -16,6 +16,7 @@ namespace PelveRia.Core.View
 
         public SubMenuItemPage()
         {
+            BindingContext = DependencyService.Get<MainViewModel>();
             InitializeComponent();
         }
 

@@ -1,9 +1,6 @@
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
-using XamU.Core.Extensions;
-using XamU.Core.Helpers;
 using XamU.Core.ViewModels;
-using XamU.Infrastructure.Extensions;
 
 namespace PelveRia.Core.ViewModel
 {
@@ -11,7 +8,7 @@ namespace PelveRia.Core.ViewModel
     /// Popup view model for the Bluetooth reader scan. Its full type name is also kept as a string
     /// in PopupViewModels, so renaming or moving this class must be matched there.
     /// </summary>
-    public class BluetoothReadersScanViewModel : ViewModelBase
+    public partial class BluetoothReadersScanViewModel : ViewModelBase
     {
 
         protected static BluetoothReadersScanViewModel _instance;
@@ -37,14 +34,5 @@ namespace PelveRia.Core.ViewModel
         /// </summary>
         public int ActiveTabPageIndex => 0;
 
-        #region Constructors
-        /// <summary>
-        /// Left public, so an instance made with new is separate from the one Current hands out.
-        /// </summary>
-        public BluetoothReadersScanViewModel()
-        {
-        }
-
-        #endregion
     }
 }

@@ -16,7 +16,7 @@ namespace PelveRia.Core.ViewModel
     /// Popup view model that lists discovered bluetooth card readers and connects to the one the
     /// user picks.
     /// </summary>
-    public class BluetoothReadersScanViewModel : SimpleViewModel
+    public partial class BluetoothReadersScanViewModel
     {
         public BluetoothReadersScanViewModel()
         {

@@ -1,7 +1,5 @@
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
-using XamU.Core.Extensions;
-using XamU.Core.Helpers;
 using XamU.Core.ViewModels;
 
 namespace PelveRia.Core.ViewModel
@@ -10,7 +8,7 @@ namespace PelveRia.Core.ViewModel
     /// Popup view model for the card reader dialog. Its full type name is repeated as a string in
     /// PopupViewModels and has to stay in step with it.
     /// </summary>
-    public class CreditCardReaderDialogViewModel : ViewModelBase
+    public partial class CreditCardReaderDialogViewModel : ViewModelBase
     {
         protected static CreditCardReaderDialogViewModel _instance;
 
@@ -30,14 +28,5 @@ namespace PelveRia.Core.ViewModel
         }
 
 
-        #region Constructors
-        /// <summary>
-        /// Public, so new gives an instance that is not the one shared through Current.
-        /// </summary>
-        public CreditCardReaderDialogViewModel()
-        {
-        }
-
-        #endregion
     }
 }

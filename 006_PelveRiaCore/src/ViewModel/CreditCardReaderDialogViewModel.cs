@@ -14,7 +14,7 @@ namespace PelveRia.Core.ViewModel
     /// Popup view model that asks the terminal service to capture a card for the given setup
     /// intent.
     /// </summary>
-    public class CreditCardReaderDialogViewModel : SimpleViewModel
+    public partial class CreditCardReaderDialogViewModel
     {
         public CreditCardReaderDialogViewModel()
         {
