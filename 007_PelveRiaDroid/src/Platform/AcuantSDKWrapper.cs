@@ -6,11 +6,11 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using AndroidX.Core.Content;
-using PelveRia.Core.App.MainMenu.Labels;
 using PelveRia.Core.Helpers;
 using PelveRia.Core.Platform;
-using PelveRia.Droid.Utilities;
 using Xamarin.Forms;
+
+[assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.AcuantSDKWrapper))]
 
 namespace PelveRia.Droid.Platform
 {
@@ -21,6 +21,10 @@ namespace PelveRia.Droid.Platform
             new Lazy<AcuantAndroidMobileSDKController>(() => AcuantAndroidMobileSDKController.GetInstance(MainActivity.Instance));
 
         public static AcuantAndroidMobileSDKController Instance => lazy.Value;
+
+        private static PelveRia.Core.GeneralLabels GeneralLabels => PelveRia.Core.App.MainMenu.Labels.GeneralLabels;
+
+        private static PelveRia.Core.AcuantLabels AcuantLabels => PelveRia.Core.App.MainMenu.Labels.AcuantLabels;
 
         private Activity Activity => MainActivity.Instance;
 

@@ -24,6 +24,8 @@ using Android.Graphics;
 using PelveRia.Core.Helpers;
 using PelveRia.Core.Platform;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.Devices))]
+
 namespace PelveRia.Droid.Platform
 {
     /// <summary>

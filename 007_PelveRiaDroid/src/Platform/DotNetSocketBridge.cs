@@ -7,6 +7,8 @@ using PelveRia.Core.Platform;
 using PelveRia.Core.View;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.DotNetSocketBridge))]
+
 namespace PelveRia.Droid.Platform
 {
     public class DotNetSocketBridge : Activity, IDotNetSocketBridge

@@ -5,6 +5,8 @@ using System.IO;
 using Android.Graphics;
 using PelveRia.Core.Platform;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.MediaService))]
+
 namespace PelveRia.Droid.Platform
 {
     public class MediaService : Activity, IMediaService

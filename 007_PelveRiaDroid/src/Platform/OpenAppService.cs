@@ -10,6 +10,8 @@ using Environment = System.Environment;
 using Java.IO;
 using Newtonsoft.Json;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.OpenAppService))]
+
 namespace PelveRia.Droid.Platform
 {
     /// <summary>

@@ -2,6 +2,8 @@ using System;
 using PelveRia.Core.Platform;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.Permission))]
+
 namespace PelveRia.Droid.Platform
 {
     /// <summary>

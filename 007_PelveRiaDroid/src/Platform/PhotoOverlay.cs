@@ -3,6 +3,8 @@ using Android.App;
 using PelveRia.Core.Platform;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.PhotoOverlay))]
+
 namespace PelveRia.Droid.Platform
 {
     /// <summary>

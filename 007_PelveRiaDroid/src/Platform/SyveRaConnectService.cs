@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Acr.UserDialogs;
-using PelveRia.Core.App;
+using static PelveRia.Core.App;
 using PelveRia.Core.Model;
 using PelveRia.Core.Model.Stripe;
 using PelveRia.Core.Platform;
@@ -16,6 +16,8 @@ using Com.Stripe.Syvera.External.Models;
 using Xamarin.Forms;
 using Log = Com.Stripe.Syvera.Log;
 using ConnectionConfiguration = Com.Stripe.Syvera.External.Models.ConnectionConfiguration;
+
+[assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.SyveRaConnectService))]
 
 namespace PelveRia.Droid.Platform
 {

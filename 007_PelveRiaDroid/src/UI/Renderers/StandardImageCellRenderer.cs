@@ -5,7 +5,9 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 using Xamarin.Forms.Platform.Android;
-using PelveRia.Core.UI.CustomControls;
+using PelveRia.Core.Control;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(PelveRia.Core.Control.CustomImageCell), typeof(PelveRia.Droid.UI.Renderers.StandardImageCellRenderer))]
 
 namespace PelveRia.Droid.UI.Renderers
 {

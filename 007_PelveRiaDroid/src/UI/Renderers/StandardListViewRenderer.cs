@@ -1,7 +1,9 @@
 using Android.Content;
-using PelveRia.Core.UI.CustomControls;
+using PelveRia.Core.Control;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(PelveRia.Core.Control.CustomListView), typeof(PelveRia.Droid.UI.Renderers.StandardListViewRenderer))]
 
 namespace PelveRia.Droid.UI.Renderers
 {

@@ -352,7 +352,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
             }
             else if (!Browser.IsRequestLoad && temp == null && url.Contains("mbl_menunavigator"))
             {
-                Browser.InvokeContentPage?.Invoke(CallType.View360, url);
+                Browser.InvokeContentPage?.Invoke(CallType.List, url);
             }
             Browser.IsRequestLoad = false;
 
@@ -515,13 +515,13 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         [Export("scanBarCode")]
         public void ScanBarCode(String data)
         {
-            InvokeAction(CallType.Scan, data);
+            InvokeAction(CallType.Scanner, data);
         }
         [JavascriptInterface]
         [Export("zebraPrint")]
         public void ZebraPrint(String data)
         {
-            InvokeAction(CallType.Print, data);
+            InvokeAction(CallType.ZebraPrint, data);
         }
 
         [JavascriptInterface]
@@ -542,7 +542,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         [Export("tempusApp")]
         public void TempusApp(String data)
         {
-            InvokeAction(CallType.SendEmail, data);
+            InvokeAction(CallType.TempusApp, data);
         }
 
         [JavascriptInterface]
@@ -563,7 +563,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         [Export("cenPOSApp")]
         public void CenPOSApp(String data)
         {
-            InvokeAction(CallType.CenPOS, data);
+            InvokeAction(CallType.CenPOSApp, data);
         }
 
         [JavascriptInterface]
@@ -584,7 +584,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         [Export("viewBrowser")]
         public void ViewBrowser(String data)
         {
-            InvokeAction(CallType.Browser, data);
+            InvokeAction(CallType.ViewBrowser, data);
         }
 
         [JavascriptInterface]
@@ -598,7 +598,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         [Export("socketBridge")]
         public void SocketBridge(String data)
         {
-            InvokeAction(CallType.SocketBridge, data);
+            InvokeAction(CallType.DotNetSocketBridge, data);
         }
     }
 }

@@ -3,6 +3,8 @@ using Android.Content;
 using PelveRia.Core.Control;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(PelveRia.Core.Control.CustomWebView), typeof(PelveRia.Droid.UI.Renderers.WebView.HybridWebViewRenderer))]
+
 namespace PelveRia.Droid.UI.Renderers.WebView
 {
     public class HybridWebViewRenderer : ViewRenderer<CustomWebView, Android.Widget.LinearLayout>
