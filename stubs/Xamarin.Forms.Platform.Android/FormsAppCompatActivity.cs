@@ -1,0 +1,46 @@
+// Stand-in for FormsAppCompatActivity of Xamarin.Forms.Platform.Android: loads the application and keeps its lifecycle.
+using Android.OS;
+using AndroidX.AppCompat.App;
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public class FormsAppCompatActivity : AppCompatActivity
+    {
+        Application _application;
+        bool _started;
+        bool _paused;
+
+        protected void LoadApplication(Application application)
+        {
+            _application = application;
+            Application.SetCurrentApplication(application);
+            FormsHost.Load(application, this);
+        }
+
+        protected override void OnStart()
+        {
+            base.OnStart();
+            if (!_started && _application != null)
+            {
+                _started = true;
+                _application.SendStart();
+            }
+        }
+
+        protected override void OnPause()
+        {
+            base.OnPause();
+            _paused = true;
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            if (_paused && _application != null)
+            {
+                _paused = false;
+                _application.SendResume();
+            }
+        }
+    }
+}
