@@ -1,57 +1,8 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Core.Accessibility {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']"
-	[Register ("com/stripe/core/accessibility/AccessibilityRepository", DoNotGenerateAcw=true)]
-	public partial interface IAccessibilityRepository : IAccessibilityModeCheck {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='getTalkbackSessionType' and count(parameter)=0]"
-		[Register ("getTalkbackSessionType", "()Lkotlinx/coroutines/flow/StateFlow;", "GetGetTalkbackSessionTypeHandler")]
-		Xamarin.KotlinX.Coroutines.Flow.IStateFlow TalkbackSessionType { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='applySettings' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.io.File'] and parameter[3][@type='kotlin.coroutines.Continuation&lt;?&gt;']]"
-		[Register ("applySettings", "(Ljava/lang/String;Ljava/io/File;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetApplySettings_Ljava_lang_String_Ljava_io_File_Lkotlin_coroutines_Continuation_Handler")]
-		Java.Lang.Object? ApplySettings (string version, Java.IO.File? file, Kotlin.Coroutines.IContinuation? p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='getLastAppliedUberLanguagePackSettingsFileVersion' and count(parameter)=1 and parameter[1][@type='kotlin.coroutines.Continuation&lt;?&gt;']]"
-		[Register ("getLastAppliedUberLanguagePackSettingsFileVersion", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetGetLastAppliedUberLanguagePackSettingsFileVersion_Lkotlin_coroutines_Continuation_Handler")]
-		Java.Lang.Object? GetLastAppliedUberLanguagePackSettingsFileVersion (Kotlin.Coroutines.IContinuation? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='init' and count(parameter)=0]"
-		[Register ("init", "()V", "GetInitHandler")]
-		void Init ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='isAccessibilityApplicationInstalled' and count(parameter)=1 and parameter[1][@type='kotlin.coroutines.Continuation&lt;?&gt;']]"
-		[Register ("isAccessibilityApplicationInstalled", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetIsAccessibilityApplicationInstalled_Lkotlin_coroutines_Continuation_Handler")]
-		Java.Lang.Object? IsAccessibilityApplicationInstalled (Kotlin.Coroutines.IContinuation? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='isAccessibilityApplicationInstalledAndConnected' and count(parameter)=1 and parameter[1][@type='kotlin.coroutines.Continuation&lt;?&gt;']]"
-		[Register ("isAccessibilityApplicationInstalledAndConnected", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetIsAccessibilityApplicationInstalledAndConnected_Lkotlin_coroutines_Continuation_Handler")]
-		Java.Lang.Object? IsAccessibilityApplicationInstalledAndConnected (Kotlin.Coroutines.IContinuation? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='isTalkbackSessionActive' and count(parameter)=0]"
-		[Register ("isTalkbackSessionActive", "()Lkotlinx/coroutines/flow/StateFlow;", "GetIsTalkbackSessionActiveHandler")]
-		Xamarin.KotlinX.Coroutines.Flow.IStateFlow IsTalkbackSessionActive ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='speakInstructionalMessage' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.stripe.core.accessibility.ProcessingMode'] and parameter[3][@type='kotlin.coroutines.Continuation&lt;?&gt;']]"
-		[Register ("speakInstructionalMessage", "(Ljava/lang/String;Lcom/stripe/core/accessibility/ProcessingMode;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetSpeakInstructionalMessage_Ljava_lang_String_Lcom_stripe_core_accessibility_ProcessingMode_Lkotlin_coroutines_Continuation_Handler")]
-		Java.Lang.Object? SpeakInstructionalMessage (string message, ProcessingMode? processingMode, Kotlin.Coroutines.IContinuation? p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='startSpeakerSession' and count(parameter)=1 and parameter[1][@type='kotlin.coroutines.Continuation&lt;?&gt;']]"
-		[Register ("startSpeakerSession", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetStartSpeakerSession_Lkotlin_coroutines_Continuation_Handler")]
-		Java.Lang.Object? StartSpeakerSession (Kotlin.Coroutines.IContinuation? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='stopSpeakerSession' and count(parameter)=1 and parameter[1][@type='kotlin.coroutines.Continuation&lt;?&gt;']]"
-		[Register ("stopSpeakerSession", "(Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetStopSpeakerSession_Lkotlin_coroutines_Continuation_Handler")]
-		Java.Lang.Object? StopSpeakerSession (Kotlin.Coroutines.IContinuation? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.accessibility']/interface[@name='AccessibilityRepository']/method[@name='updateLanguage' and count(parameter)=2 and parameter[1][@type='java.util.Locale'] and parameter[2][@type='kotlin.coroutines.Continuation&lt;?&gt;']]"
-		[Register ("updateLanguage", "(Ljava/util/Locale;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetUpdateLanguage_Ljava_util_Locale_Lkotlin_coroutines_Continuation_Handler")]
-		Java.Lang.Object? UpdateLanguage (Java.Util.Locale? locale, Kotlin.Coroutines.IContinuation? p1);
-
-	}
-
 	/// <summary>
 	/// This is a managed proxy for a Java object that implements AccessibilityRepository but has no
 	/// managed peer type of its own. Every member forwards over JNI. DoNotGenerateAcw means no Java

@@ -331,7 +331,7 @@ namespace Com.Stripe.Core.Connectivity {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.core.connectivity']/class[@name='WifiConfigurationStore.EncryptedPrefsDataStore']/constructor[@name='WifiConfigurationStore.EncryptedPrefsDataStore' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 			[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;)V", "")]
-			public unsafe EncryptedPrefsDataStore ([global::Android.Runtime.Register ("context", "Landroid/content/Context;", "")] global::Android.Content.Context? context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe EncryptedPrefsDataStore (global::Android.Content.Context? context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A non-zero handle means the Java object already exists and this wrapper is being
 				// attached to it. Creating another instance here would leave one of the two Java

@@ -57,7 +57,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/core/hardware/ReaderController", typeof (ReaderController));
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
@@ -83,7 +82,6 @@ namespace Com.Stripe.Core.Hardware {
 		/// </summary>
 		static Delegate cb_disableDevice_Lcom_stripe_jvmcore_hardware_emv_CardStatus_;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetDisableDevice_Lcom_stripe_jvmcore_hardware_emv_CardStatus_Handler ()
 		{
@@ -116,7 +114,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_disableInputAmount;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetDisableInputAmountHandler ()
 		{
@@ -174,7 +171,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_enableDevice_Lcom_stripe_jvmcore_hardware_ReaderConfiguration_;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetEnableDevice_Lcom_stripe_jvmcore_hardware_ReaderConfiguration_Handler ()
 		{
@@ -199,7 +195,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_enableInputAmount_Lcom_stripe_core_hardware_tipping_TipConfigValidationResult_;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetEnableInputAmount_Lcom_stripe_core_hardware_tipping_TipConfigValidationResult_Handler ()
 		{
@@ -318,7 +313,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_connect_Lcom_stripe_core_hardware_Reader_;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetConnect_Lcom_stripe_core_hardware_Reader_Handler ()
 		{
@@ -347,7 +341,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_disconnect_Lcom_stripe_core_hardware_Reader_;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetDisconnect_Lcom_stripe_core_hardware_Reader_Handler ()
 		{
@@ -372,7 +365,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_reboot_Lcom_stripe_core_hardware_Reader_;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetReboot_Lcom_stripe_core_hardware_Reader_Handler ()
 		{
@@ -397,7 +389,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_setDebugLogEnabled_Z;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetSetDebugLogEnabled_ZHandler ()
 		{
@@ -428,7 +419,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_startSession_Lcom_stripe_core_hardware_Reader_;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetStartSession_Lcom_stripe_core_hardware_Reader_Handler ()
 		{
@@ -450,7 +440,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_requestReaderBatteryInfo;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetRequestReaderBatteryInfoHandler ()
 		{
@@ -475,7 +464,6 @@ namespace Com.Stripe.Core.Hardware {
 
 		static Delegate cb_requestReaderInfo;
 #pragma warning disable 0169
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		static Delegate GetRequestReaderInfoHandler ()
 		{

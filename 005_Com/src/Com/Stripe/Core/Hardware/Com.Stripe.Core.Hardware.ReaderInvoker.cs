@@ -24,7 +24,6 @@ namespace Com.Stripe.Core.Hardware {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/core/hardware/Reader", typeof (ReaderInvoker));
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}

@@ -6,7 +6,7 @@ using Java.Interop;
 using Com.Stripe.Core.Hardware.Paymentcollection;
 using Com.Stripe.Jvmcore.Currency;
 using Com.Stripe.Jvmcore.Hardware.Magstripe;
-using Com.Stripe.Jvmcore.Hardware.ReaderConfiguration;
+using Com.Stripe.Jvmcore.Hardware;
 using Com.Stripe.Jvmcore.Hardware.Status;
 using Com.Stripe.Jvmcore.Paymentcollection;
 using Com.Stripe.Jvmcore.Transaction;

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Stripe.Lorbetix.Bbdevice {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.lorbetix.bbdevice']/class[@name='BBDeviceController']"
-	[global::Android.Runtime.Register ("com/stripe/lorbetix/bbdevice/BBDeviceController", DoNotGenerateAcw=true)]
 	public partial class BBDeviceController : global::Java.Lang.Object {
 
 

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Stripe.Lorbetix.Bbdevice
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.lorbetix.bbdevice']/class[@name='BBDeviceController']"
-    [global::Android.Runtime.Register("com/stripe/lorbetix/bbdevice/BBDeviceController", DoNotGenerateAcw=true)]
     public partial class BBDeviceController : global::Java.Lang.Object
     {
         // Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.lorbetix.bbdevice']/class[@name='BBDeviceController.DebugLogType']"

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 
 namespace Com.Stripe.Lorbetix.Bbdevice {
-  [global::Android.Runtime.Register ("com/stripe/lorbetix/bbdevice/BBDeviceController", DoNotGenerateAcw=true)]
   public partial class BBDeviceController : global::Java.Lang.Object {
     
     /// <summary>

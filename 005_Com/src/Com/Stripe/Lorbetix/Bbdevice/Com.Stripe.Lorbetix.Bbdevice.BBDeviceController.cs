@@ -635,7 +635,6 @@ namespace Com.Stripe.Lorbetix.Bbdevice {
 				return (global::Com.Stripe.Lorbetix.Bbdevice.BBDeviceController.ContactlessStatus[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/stripe/lorbetix/bbdevice/BBDeviceController$ContactlessStatus;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Stripe.Lorbetix.Bbdevice.BBDeviceController.ContactlessStatus));}
 		}
 
-		[global::Android.Runtime.Register ("com/stripe/lorbetix/bbdevice/BBDeviceController$ContactlessStatusTone", DoNotGenerateAcw=true)]
 		public sealed partial class ContactlessStatusTone : global::Java.Lang.Enum {
 
 			/// <summary>

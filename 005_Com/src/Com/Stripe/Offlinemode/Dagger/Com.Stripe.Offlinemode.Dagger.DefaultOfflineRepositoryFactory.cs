@@ -3,14 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Stripe.Offlinemode.Dagger {
-	/// <java-name>com/stripe/offlinemode/dagger/DefaultOfflineRepositoryFactory</java-name>
-	[global::Android.Runtime.Register ("com/stripe/offlinemode/dagger/DefaultOfflineRepositoryFactory", DoNotGenerateAcw=true)]
-	public interface IDefaultOfflineRepositoryFactory : global::Java.Interop.IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.offlinemode.dagger']/interface[@abstract='true' and @deprecated='not deprecated' and @final='false' and @name='DefaultOfflineRepositoryFactory' and @static='false' and @visibility='public']/method[@abstract='false' and @deprecated='not deprecated' and @final='false' and @name='create' and count(parameter)=1 and parameter[1][@type='com.stripe.jvmcore.logging.terminal.contracts.Logger']]"
-		unsafe global::Com.Stripe.Offlinemode.Storage.DefaultOfflineRepository Create (global::Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILogger logger);
-
-	}
-
 	/// <summary>
 	/// Wraps any Java object that implements DefaultOfflineRepositoryFactory but has no managed
 	/// implementation of its own.

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Security.Cryptography.X509Certificates;
 using Android.Runtime;
+using Java.Interop;
 using Com.Stripe.Jvmcore.Logging;
 using Com.Stripe.Jvmcore.Time;
 using Com.Stripe.Offlinemode.Helpers;

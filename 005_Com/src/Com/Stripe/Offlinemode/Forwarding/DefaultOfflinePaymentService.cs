@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Security.Cryptography.X509Certificates;
 using Android.Runtime;
+using Java.Interop;
 using Com.Stripe.Jvmcore.Loggingmodels;
 using Kotlin;
 using Kotlin.Coroutines;

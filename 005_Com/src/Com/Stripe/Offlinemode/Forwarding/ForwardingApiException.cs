@@ -6,6 +6,7 @@ using System.Runtime.Versioning;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 using Com.Squareup.Wire;
 using Com.Squareup.Wire.Internal;
 using Com.Stripe.Syvera.External.Models;

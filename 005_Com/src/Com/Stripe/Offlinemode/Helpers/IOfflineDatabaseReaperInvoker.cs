@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Offlinemode.Helpers {
 	[global::Android.Runtime.Register ("com/stripe/offlinemode/helpers/OfflineDatabaseReaper", DoNotGenerateAcw=true)]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Offlinemode.Helpers {
 	[global::Android.Runtime.Register ("com/stripe/offlinemode/helpers/OfflineRequestHelper", DoNotGenerateAcw=true)]

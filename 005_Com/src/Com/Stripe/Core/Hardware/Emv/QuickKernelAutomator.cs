@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 using AndroidABI = Android.Runtime;
 using Xamarin.KotlinX.Coroutines;
 using JavaObject=Java.Lang.Object;

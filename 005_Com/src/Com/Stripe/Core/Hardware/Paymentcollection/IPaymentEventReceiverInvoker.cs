@@ -43,7 +43,6 @@ namespace Com.Stripe.Core.Hardware.Paymentcollection {
 		/// same lookup state.
 		/// </summary>
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}
@@ -53,7 +52,6 @@ namespace Com.Stripe.Core.Hardware.Paymentcollection {
 		/// done through the base class therefore resolve against the concrete implementation.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return class_ref; }
 		}
@@ -63,7 +61,6 @@ namespace Com.Stripe.Core.Hardware.Paymentcollection {
 		/// class.
 		/// </summary>
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}

@@ -815,7 +815,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 		/// the adapter instance.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/adapter/LorbetixAdapterLegacy$DisconnectReaderOperation", DoNotGenerateAcw=true)]
-		protected internal sealed class DisconnectReaderOperation : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC.ReaderOperation {
+		protected internal sealed class DisconnectReaderOperation : global::Com.Stripe.Syvera.Internal.Common.AdapterC.ReaderOperation {
 			internal static new IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;
@@ -938,7 +938,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 		/// DisconnectReaderOperation.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/adapter/LorbetixAdapterLegacy$RebootReaderOperation", DoNotGenerateAcw=true)]
-		protected internal sealed class RebootReaderOperation : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC.ReaderOperation {
+		protected internal sealed class RebootReaderOperation : global::Com.Stripe.Syvera.Internal.Common.AdapterC.ReaderOperation {
 			internal static new IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;
@@ -1079,7 +1079,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 		/// adapter.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/adapter/LorbetixAdapterLegacy$ConnectReaderOperation", DoNotGenerateAcw=true)]
-		protected internal abstract class ConnectReaderOperation : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC.ReaderOperation {
+		protected internal abstract class ConnectReaderOperation : global::Com.Stripe.Syvera.Internal.Common.AdapterC.ReaderOperation {
 			internal static new IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;
@@ -1254,7 +1254,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 		/// discovery.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/adapter/LorbetixAdapterLegacy$DiscoverReadersOperation", DoNotGenerateAcw=true)]
-		protected internal abstract class DiscoverReadersOperation : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC.ReaderOperation {
+		protected internal abstract class DiscoverReadersOperation : global::Com.Stripe.Syvera.Internal.Common.AdapterC.ReaderOperation {
 			internal static new IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;

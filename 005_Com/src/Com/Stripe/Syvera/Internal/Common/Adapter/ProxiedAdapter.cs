@@ -6,7 +6,7 @@ using System.Text;
 namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 	/// <java-name>com/stripe/syvera/internal/common/adapter/ProxiedAdapter</java-name>
 	[global::Android.Runtime.Register("com/stripe/syvera/internal/common/adapter/ProxiedAdapter", DoNotGenerateAcw=true)]
-	public abstract class ProxiedAdapter : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC {
+	public abstract class ProxiedAdapter : global::Com.Stripe.Syvera.Internal.Common.AdapterC {
 		/// <summary>
 		/// This hides the base class_ref, so code in this type resolves its own Java class and not
 		/// that of AdapterC.

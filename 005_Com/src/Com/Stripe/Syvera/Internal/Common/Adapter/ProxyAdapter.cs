@@ -16,7 +16,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter
     /// exists. The JNI name must stay identical to the one in _members.
     /// </summary>
     [global::Android.Runtime.Register("com/stripe/syvera/internal/common/adapter/ProxyAdapter", DoNotGenerateAcw = true)]
-    public sealed class ProxyAdapter : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC
+    public sealed class ProxyAdapter : global::Com.Stripe.Syvera.Internal.Common.AdapterC
     {
         /// <summary>
         /// This returns the JNI class handle from _members, so it follows whatever class name

@@ -857,7 +857,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 		/// being produced for it.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/adapter/LorbetixAdapter$DisconnectReaderOperation", DoNotGenerateAcw=true)]
-		protected internal sealed class DisconnectReaderOperation : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC.ReaderOperation {
+		protected internal sealed class DisconnectReaderOperation : global::Com.Stripe.Syvera.Internal.Common.AdapterC.ReaderOperation {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/syvera/internal/common/adapter/LorbetixAdapter$DisconnectReaderOperation", typeof (DisconnectReaderOperation));
 
 			internal static new IntPtr class_ref {
@@ -950,7 +950,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 		/// constructor.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/adapter/LorbetixAdapter$RebootReaderOperation", DoNotGenerateAcw=true)]
-		protected internal sealed class RebootReaderOperation : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC.ReaderOperation {
+		protected internal sealed class RebootReaderOperation : global::Com.Stripe.Syvera.Internal.Common.AdapterC.ReaderOperation {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/syvera/internal/common/adapter/LorbetixAdapter$RebootReaderOperation", typeof (RebootReaderOperation));
 
 			internal static new IntPtr class_ref {
@@ -1082,7 +1082,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 		/// only takes the enclosing adapter.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/adapter/LorbetixAdapter$ConnectReaderOperation", DoNotGenerateAcw=true)]
-		protected internal abstract class ConnectReaderOperation : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC.ReaderOperation {
+		protected internal abstract class ConnectReaderOperation : global::Com.Stripe.Syvera.Internal.Common.AdapterC.ReaderOperation {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/syvera/internal/common/adapter/LorbetixAdapter$ConnectReaderOperation", typeof (ConnectReaderOperation));
 
 			internal static new IntPtr class_ref {
@@ -1258,7 +1258,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 		/// OnUpdateDiscoveredReaders, and Java calls them through the handlers below.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/adapter/LorbetixAdapter$DiscoverReadersOperation", DoNotGenerateAcw=true)]
-		protected internal abstract class DiscoverReadersOperation : global::Com.Stripe.Syvera.Internal.Common.Adapter.AdapterC.ReaderOperation {
+		protected internal abstract class DiscoverReadersOperation : global::Com.Stripe.Syvera.Internal.Common.AdapterC.ReaderOperation {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/syvera/internal/common/adapter/LorbetixAdapter$DiscoverReadersOperation", typeof (DiscoverReadersOperation));
 
 			internal static new IntPtr class_ref {
