@@ -316,6 +316,7 @@ namespace Android.Runtime
 
         static Type FindType (string name, Assembly first)
         {
+            name = name.Replace ('/', '+');
             var t = first?.GetType (name);
             if (t != null)
                 return t;
