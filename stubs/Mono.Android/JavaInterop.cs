@@ -259,6 +259,14 @@ namespace Java.Interop
         }
     }
 
+    public static class JniEnvironment
+    {
+        public static class Strings
+        {
+            public static JniObjectReference NewString (string value) => new JniObjectReference (JavaVM.NewString (value), JniObjectReferenceType.Local);
+        }
+    }
+
     public static class JavaObjectExtensions
     {
         public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject

@@ -5,6 +5,15 @@ using Java.Interop;
 
 namespace Java.IO
 {
+    [Register ("java/io/IOException", DoNotGenerateAcw = true)]
+    public partial class IOException : Java.Lang.Exception
+    {
+        public IOException () { }
+        public IOException (string message) : base (message) { }
+        public IOException (string message, Java.Lang.Throwable cause) : base (message, cause) { }
+        protected IOException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+    }
+
     [Register ("java/io/File", DoNotGenerateAcw = true)]
     public partial class File : Java.Lang.Object
     {
@@ -80,17 +89,25 @@ namespace Java.Lang.Annotation
     [Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
     public partial interface IAnnotation : IJavaObject, IJavaPeerable
     {
+        Java.Lang.Class AnnotationType ();
     }
 
     [Register ("java/lang/annotation/Annotation", DoNotGenerateAcw = true)]
     internal partial class IAnnotationInvoker : Java.Lang.Object, IAnnotation
     {
         public IAnnotationInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public Java.Lang.Class AnnotationType () => GetObject<Java.Lang.Class> ((IntPtr) JavaVM.Call (Handle, "annotationType", "()Ljava/lang/Class;"), JniHandleOwnership.TransferLocalRef);
     }
 }
 
 namespace Java.Lang.Reflect
 {
+    [Register ("java/lang/reflect/InvocationTargetException", DoNotGenerateAcw = true)]
+    public partial class InvocationTargetException : Java.Lang.Exception
+    {
+        protected InvocationTargetException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+    }
+
     [Register ("java/lang/reflect/Constructor", DoNotGenerateAcw = true)]
     public sealed partial class Constructor : Java.Lang.Object
     {
@@ -195,6 +212,8 @@ namespace Java.Net
     public abstract partial class ProxySelector : Java.Lang.Object
     {
         protected ProxySelector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+        public abstract void ConnectFailed (URI uri, SocketAddress sa, Java.IO.IOException ioe);
+        public abstract System.Collections.Generic.IList<Proxy> Select (URI uri);
     }
 
     [Register ("java/net/Socket", DoNotGenerateAcw = true)]

@@ -250,9 +250,50 @@ namespace Java.Lang
         void Run ();
     }
 
+    [Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
+    internal sealed class IRunnableInvoker : Object, IRunnable
+    {
+        static Delegate cb_run;
+        public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public void Run () => JavaVM.Call (Handle, "run", "()V");
+        static Delegate GetRunHandler () => cb_run ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Run);
+        static void n_Run (IntPtr jnienv, IntPtr native__this) => GetObject<IRunnable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Run ();
+    }
+
+    [Register ("java/lang/Comparable", DoNotGenerateAcw = true)]
+    internal sealed class IComparableInvoker : Object, IComparable
+    {
+        public IComparableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public int CompareTo (Object o) => (int) JavaVM.Call (Handle, "compareTo", "(Ljava/lang/Object;)I", o?.Handle ?? IntPtr.Zero);
+    }
+
+    [Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
+    internal sealed class IIterableInvoker : Object, IIterable
+    {
+        public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public Java.Util.IIterator Iterator () => GetObject<Java.Util.IIterator> ((IntPtr) JavaVM.Call (Handle, "iterator", "()Ljava/util/Iterator;"), JniHandleOwnership.TransferLocalRef);
+    }
+
+    [Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
+    internal sealed class ICharSequenceInvoker : Object, ICharSequence
+    {
+        public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public char CharAt (int index) => (char) JavaVM.Call (Handle, "charAt", "(I)C", index);
+        public int Length () => (int) JavaVM.Call (Handle, "length", "()I");
+        public ICharSequence SubSequenceFormatted (int start, int end) => GetObject<ICharSequence> ((IntPtr) JavaVM.Call (Handle, "subSequence", "(II)Ljava/lang/CharSequence;", start, end), JniHandleOwnership.TransferLocalRef);
+        public System.Collections.Generic.IEnumerator<char> GetEnumerator () => ToString ().GetEnumerator ();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator () => GetEnumerator ();
+    }
+
     [Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
     public partial interface ICloneable : IJavaObject, IJavaPeerable
     {
+    }
+
+    [Register ("java/lang/Cloneable", DoNotGenerateAcw = true)]
+    internal sealed class ICloneableInvoker : Object, ICloneable
+    {
+        public ICloneableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
     }
 
     [Register ("java/lang/Appendable", "", "Java.Lang.IAppendableInvoker")]
@@ -260,10 +301,23 @@ namespace Java.Lang
     {
     }
 
+    [Register ("java/lang/Appendable", DoNotGenerateAcw = true)]
+    internal sealed class IAppendableInvoker : Object, IAppendable
+    {
+        public IAppendableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+    }
+
     [Register ("java/lang/AutoCloseable", "", "Java.Lang.IAutoCloseableInvoker")]
     public partial interface IAutoCloseable : IJavaObject, IJavaPeerable
     {
         void Close ();
+    }
+
+    [Register ("java/lang/AutoCloseable", DoNotGenerateAcw = true)]
+    internal sealed class IAutoCloseableInvoker : Object, IAutoCloseable
+    {
+        public IAutoCloseableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+        public void Close () => JavaVM.Call (Handle, "close", "()V");
     }
 
     public interface IObject : IJavaObject

@@ -6,12 +6,13 @@ using Java.Interop;
 
 namespace Android.Runtime
 {
-    [AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Enum | AttributeTargets.Struct, AllowMultiple = false)]
+    [AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Enum | AttributeTargets.Struct | AttributeTargets.Parameter, AllowMultiple = false)]
     public sealed class RegisterAttribute : Attribute
     {
+        public RegisterAttribute () { }
         public RegisterAttribute (string name) { Name = name; }
         public RegisterAttribute (string name, string signature, string connector) : this (name) { Signature = signature; Connector = connector; }
-        public string Name { get; }
+        public string Name { get; set; }
         public string Signature { get; set; }
         public string Connector { get; set; }
         public bool DoNotGenerateAcw { get; set; }
@@ -103,6 +104,8 @@ namespace Android.Runtime
         public static string GetString (IntPtr value, JniHandleOwnership transfer) => JavaVM.GetString (value);
         public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
         public static IntPtr FindClass (string classname) => JavaVM.ClassObject (classname.Replace ('.', '/'));
+        public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
+            => cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : (cachedJniClassHandle = FindClass (classname));
         public static IntPtr FindClass (Type type) => JavaVM.ClassObject (JavaVM.JavaName (type));
         public static IntPtr GetObjectClass (IntPtr jobject) => JavaVM.ClassObject (JavaVM.ClassOf (jobject));
         public static string GetClassNameFromInstance (IntPtr jobject) => JavaVM.ClassOf (jobject).Replace ('/', '.');
