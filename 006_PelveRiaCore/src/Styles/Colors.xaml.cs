@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace PelveRia.Core.Styles
+{
+    public partial class Colors : ResourceDictionary
+    {
+        public Colors()
+        {
+            InitializeComponent();
+        }
+    }
+}
