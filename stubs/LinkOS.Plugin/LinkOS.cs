@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.Content;
+using Android.Graphics;
 using LinkOS.Plugin.Abstractions;
 using Zebra.Sdk.Comm;
 
@@ -137,15 +138,12 @@ namespace LinkOS.Plugin
         public bool IsReadyToPrint => _connection.IsConnected;
 
         /// <summary>
-        /// Sends the image as a ZPL graphic field, one bit per dot (dark pixels print), scaled to width x height.
-        /// The image is the platform bitmap: its Width, Height and GetPixel(x, y) (ARGB) are read.
+        /// Sends the image (the platform Bitmap) as a ZPL graphic field, one bit per dot (dark pixels print),
+        /// scaled to width x height.
         /// </summary>
         public void PrintImage(object image, int x, int y, int width, int height, bool insideFormat)
         {
-            var type = image.GetType();
-            int sourceWidth = Convert.ToInt32(type.GetProperty("Width").GetValue(image));
-            int sourceHeight = Convert.ToInt32(type.GetProperty("Height").GetValue(image));
-            var getPixel = type.GetMethod("GetPixel", new[] { typeof(int), typeof(int) });
+            var bitmap = (Bitmap)image;
             int rowBytes = (width + 7) / 8;
             var hex = new StringBuilder(rowBytes * height * 2);
             for (int row = 0; row < height; row++)
@@ -155,7 +153,7 @@ namespace LinkOS.Plugin
                     int bits = 0;
                     for (int bit = 0; bit < 8 && column + bit < width; bit++)
                     {
-                        int argb = Convert.ToInt32(getPixel.Invoke(image, new object[] { (column + bit) * sourceWidth / width, row * sourceHeight / height }));
+                        int argb = bitmap.GetPixel((column + bit) * bitmap.Width / width, row * bitmap.Height / height);
                         int luminance = (((argb >> 16) & 0xFF) * 299 + ((argb >> 8) & 0xFF) * 587 + (argb & 0xFF) * 114) / 1000;
                         if (((argb >> 24) & 0xFF) > 127 && luminance < 128)
                         {

@@ -1,9 +1,10 @@
 // Stand-in for the Android build of Xamarin.Essentials: only Platform, Connectivity, Browser, Launcher and AppInfo
-// as the app calls them. Opening a browser or another app is an intent, printed for the host.
+// as the app calls them. Opening a browser or another app starts a view intent from the context Init was given.
 using System;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Android.OS;
 
 namespace Xamarin.Essentials
@@ -16,24 +17,28 @@ namespace Xamarin.Essentials
 
     public static class Platform
     {
-        public static Context AppContext { get; private set; }
+        private static Context _appContext;
+
+        internal static Context AppContext => _appContext
+            ?? throw new NullReferenceException("The current Activity can not be detected. Ensure that you have called Init in your Activity or Application class.");
 
         public static void Init(Activity activity, Bundle bundle)
         {
-            AppContext = activity;
+            _appContext = activity;
         }
 
         /// <summary>
         /// Essentials answers its own pending permission requests here; the app makes none through it.
         /// </summary>
-        public static void OnRequestPermissionsResult<TPermission>(int requestCode, string[] permissions, TPermission[] grantResults)
-            where TPermission : Enum
+        public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
         {
         }
 
         internal static Task StartViewIntent(string uri)
         {
-            Console.Out.WriteLine("intent: android.intent.action.VIEW " + uri);
+            var intent = new Intent(Intent.ActionView, Android.Net.Uri.Parse(uri));
+            intent.AddFlags(ActivityFlags.NewTask);
+            AppContext.StartActivity(intent);
             return Task.CompletedTask;
         }
     }
@@ -44,7 +49,14 @@ namespace Xamarin.Essentials
 
     public static class Connectivity
     {
-        public static event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged;
+        /// <summary>
+        /// The host has no network changes to report, so this is never raised.
+        /// </summary>
+        public static event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged
+        {
+            add { }
+            remove { }
+        }
     }
 
     public static class Browser
@@ -65,9 +77,6 @@ namespace Xamarin.Essentials
 
     public static class AppInfo
     {
-        /// <summary>
-        /// The package name of the context Platform.Init was given (Context.PackageName).
-        /// </summary>
-        public static string PackageName => (string)Platform.AppContext?.GetType().GetProperty("PackageName")?.GetValue(Platform.AppContext);
+        public static string PackageName => Platform.AppContext.PackageName;
     }
 }

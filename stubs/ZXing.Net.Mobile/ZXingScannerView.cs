@@ -60,7 +60,7 @@ namespace ZXing.Net.Mobile.Forms
         }
 
         /// <summary>
-        /// Host hook: the camera sees the image in this file (BMP 24/32-bit, or binary PGM/PPM). Returns true when a
+        /// Host hook: the camera sees the image in this file (any format the platform's BitmapFactory decodes). Returns true when a
         /// code was decoded and handed to a scanning view that is analyzing.
         /// </summary>
         public static bool ScanFrame(string imagePath)
@@ -74,10 +74,22 @@ namespace ZXing.Net.Mobile.Forms
             {
                 return false;
             }
-            var frame = FrameImage.Load(imagePath);
+            var frame = global::Android.Graphics.BitmapFactory.DecodeFile(imagePath)
+                ?? throw new IOException("No image in " + imagePath);
+            var rgb = new byte[frame.Width * frame.Height * 3];
+            for (int y = 0, i = 0; y < frame.Height; y++)
+            {
+                for (int x = 0; x < frame.Width; x++, i += 3)
+                {
+                    int argb = frame.GetPixel(x, y);
+                    rgb[i] = (byte)(argb >> 16);
+                    rgb[i + 1] = (byte)(argb >> 8);
+                    rgb[i + 2] = (byte)argb;
+                }
+            }
             var reader = new BarcodeReaderGeneric { AutoRotate = true };
             reader.Options.TryHarder = true;
-            var result = reader.Decode(new RGBLuminanceSource(frame.Rgb, frame.Width, frame.Height, RGBLuminanceSource.BitmapFormat.RGB24));
+            var result = reader.Decode(new RGBLuminanceSource(rgb, frame.Width, frame.Height, RGBLuminanceSource.BitmapFormat.RGB24));
             if (result == null)
             {
                 return false;
@@ -122,87 +134,6 @@ namespace ZXing.Net.Mobile.Forms
         {
             get => _flash.IsVisible;
             set => _flash.IsVisible = value;
-        }
-    }
-
-    /// <summary>
-    /// A frame read from an image file as RGB24 rows, top row first.
-    /// </summary>
-    internal class FrameImage
-    {
-        public int Width;
-        public int Height;
-        public byte[] Rgb;
-
-        public static FrameImage Load(string path)
-        {
-            var bytes = File.ReadAllBytes(path);
-            return bytes[0] == 'B' && bytes[1] == 'M' ? LoadBmp(bytes) : LoadNetpbm(bytes);
-        }
-
-        private static FrameImage LoadBmp(byte[] b)
-        {
-            int offset = BitConverter.ToInt32(b, 10);
-            int width = BitConverter.ToInt32(b, 18);
-            int height = BitConverter.ToInt32(b, 22);
-            int bitsPerPixel = BitConverter.ToInt16(b, 28);
-            if ((bitsPerPixel != 24 && bitsPerPixel != 32) || BitConverter.ToInt32(b, 30) is not (0 or 3))
-            {
-                throw new NotSupportedException("Only uncompressed 24 or 32 bit BMP frames are read");
-            }
-            bool bottomUp = height > 0;
-            height = Math.Abs(height);
-            int step = bitsPerPixel / 8;
-            int stride = (width * step + 3) & ~3;
-            var frame = new FrameImage { Width = width, Height = height, Rgb = new byte[width * height * 3] };
-            for (int y = 0; y < height; y++)
-            {
-                int row = offset + (bottomUp ? height - 1 - y : y) * stride;
-                for (int x = 0; x < width; x++)
-                {
-                    int p = row + x * step, q = (y * width + x) * 3;
-                    frame.Rgb[q] = b[p + 2];
-                    frame.Rgb[q + 1] = b[p + 1];
-                    frame.Rgb[q + 2] = b[p];
-                }
-            }
-            return frame;
-        }
-
-        private static FrameImage LoadNetpbm(byte[] b)
-        {
-            int position = 0;
-            string Token()
-            {
-                while (char.IsWhiteSpace((char)b[position]) || b[position] == '#')
-                {
-                    if (b[position] == '#')
-                    {
-                        while (b[position] != '\n') position++;
-                    }
-                    position++;
-                }
-                int start = position;
-                while (!char.IsWhiteSpace((char)b[position])) position++;
-                return System.Text.Encoding.ASCII.GetString(b, start, position - start);
-            }
-            var magic = Token();
-            if (magic != "P5" && magic != "P6")
-            {
-                throw new NotSupportedException("Frame image format not read: " + magic);
-            }
-            int width = int.Parse(Token()), height = int.Parse(Token());
-            Token();
-            position++;
-            var frame = new FrameImage { Width = width, Height = height, Rgb = new byte[width * height * 3] };
-            for (int i = 0; i < width * height; i++)
-            {
-                for (int c = 0; c < 3; c++)
-                {
-                    frame.Rgb[i * 3 + c] = magic == "P6" ? b[position + i * 3 + c] : b[position + i];
-                }
-            }
-            return frame;
         }
     }
 }
