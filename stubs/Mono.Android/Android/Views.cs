@@ -280,6 +280,18 @@ namespace Android.Widget
         }
     }
 
+    [Register("android/widget/ListView", DoNotGenerateAcw = true)]
+    public partial class ListView : ViewGroup
+    {
+        protected ListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public ListView(Context context) : base(context)
+        {
+        }
+    }
+
     [Register("android/widget/ImageView", DoNotGenerateAcw = true)]
     public partial class ImageView : View
     {
