@@ -654,7 +654,7 @@ namespace Android.Content.Res
             return path ?? throw new NotFoundException($"Resource ID #0x{id:x}");
         }
 
-        public class NotFoundException : Exception
+        public class NotFoundException : Java.Lang.RuntimeException
         {
             public NotFoundException(string message) : base(message)
             {

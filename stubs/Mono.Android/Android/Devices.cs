@@ -199,7 +199,7 @@ namespace Android.Media
         }
 
         [Register("android/media/MediaScannerConnection$MediaScannerConnectionClient", "", "")]
-        public interface IMediaScannerConnectionClient
+        public interface IMediaScannerConnectionClient : IJavaObject, Java.Interop.IJavaPeerable
         {
             void OnMediaScannerConnected();
 
@@ -217,7 +217,7 @@ namespace Android.Provider
         public const string ExtraOutput = "output";
 
         [Register("android/provider/MediaStore$MediaColumns", "", "")]
-        public interface IMediaColumns
+        public interface IMediaColumns : IJavaObject, Java.Interop.IJavaPeerable
         {
             public const string DisplayName = "_display_name";
             public const string MimeType = "mime_type";

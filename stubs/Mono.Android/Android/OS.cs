@@ -7,13 +7,13 @@ using Android.Runtime;
 namespace Android.OS
 {
     [Register("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
-    public interface IInterface
+    public interface IInterface : IJavaObject, Java.Interop.IJavaPeerable
     {
         IBinder AsBinder();
     }
 
     [Register("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
-    public interface IBinder
+    public interface IBinder : IJavaObject, Java.Interop.IJavaPeerable
     {
     }
 
@@ -47,7 +47,7 @@ namespace Android.OS
     }
 
     [Register("android/os/Parcelable", "", "")]
-    public interface IParcelable
+    public interface IParcelable : IJavaObject, Java.Interop.IJavaPeerable
     {
         int DescribeContents();
 
@@ -55,7 +55,7 @@ namespace Android.OS
     }
 
     [Register("android/os/Parcelable$Creator", "", "")]
-    public interface IParcelableCreator
+    public interface IParcelableCreator : IJavaObject, Java.Interop.IJavaPeerable
     {
         Java.Lang.Object CreateFromParcel(Parcel source);
 

@@ -38,7 +38,7 @@ namespace Android.Views
     }
 
     [Register("android/view/ViewParent", "", "")]
-    public interface IViewParent
+    public interface IViewParent : IJavaObject, Java.Interop.IJavaPeerable
     {
     }
 
@@ -390,7 +390,7 @@ namespace Android.Widget
 namespace Android.Util
 {
     [Register("android/util/AttributeSet", "", "")]
-    public interface IAttributeSet
+    public interface IAttributeSet : IJavaObject, Java.Interop.IJavaPeerable
     {
     }
 
@@ -463,7 +463,7 @@ namespace Android.Util
             }
             catch (FormatException)
             {
-                throw new ArgumentException("bad base-64");
+                throw new Java.Lang.IllegalArgumentException("bad base-64");
             }
         }
     }

@@ -17,13 +17,13 @@ namespace Android.Webkit
     }
 
     [Register("android/webkit/ValueCallback", "", "")]
-    public interface IValueCallback
+    public interface IValueCallback : IJavaObject, Java.Interop.IJavaPeerable
     {
         void OnReceiveValue(Java.Lang.Object value);
     }
 
     [Register("android/webkit/WebResourceRequest", "", "")]
-    public interface IWebResourceRequest
+    public interface IWebResourceRequest : IJavaObject, Java.Interop.IJavaPeerable
     {
         Android.Net.Uri Url { get; }
 

@@ -73,7 +73,7 @@ namespace AndroidX.Activity.Result
     using AndroidX.Activity.Result.Contract;
 
     [Register("androidx/activity/result/ActivityResultCallback", "", "")]
-    public interface IActivityResultCallback
+    public interface IActivityResultCallback : IJavaObject, Java.Interop.IJavaPeerable
     {
         void OnActivityResult(Java.Lang.Object result);
     }
