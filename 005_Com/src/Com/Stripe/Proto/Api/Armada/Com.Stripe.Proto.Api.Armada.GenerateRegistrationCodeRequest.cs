@@ -121,7 +121,6 @@ namespace Com.Stripe.Proto.Api.Armada {
 		}
 
 		// metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='GenerateRegistrationCodeRequest']/constructor[@name='GenerateRegistrationCodeRequest' and count(parameter)=0]"
-		[global::System.Reflection.Obfuscation (Exclude = true)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Members are preserved by Marshalling Methods.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067", Justification = "Preserved public ctor")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
@@ -235,7 +234,6 @@ namespace Com.Stripe.Proto.Api.Armada {
 			}
 
 			// metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='GenerateRegistrationCodeRequest.Builder']/constructor[@name='GenerateRegistrationCodeRequest.Builder' and count(parameter)=0]"
-			[global::System.Reflection.Obfuscation (Exclude = true)]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Members are preserved by Marshalling Methods.")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067", Justification = "Preserved public ctor")]
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
@@ -370,7 +368,6 @@ namespace Com.Stripe.Proto.Api.Armada {
 			}
 
 			// metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='GenerateRegistrationCodeRequest.Companion']/constructor[@name='GenerateRegistrationCodeRequest.Companion' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.internal.DefaultConstructorMarker']]"
-			[global::System.Reflection.Obfuscation (Exclude = true)]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Members are preserved by Marshalling Methods.")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067", Justification = "Preserved public ctor")]
 			[global::Android.Runtime.Register (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]

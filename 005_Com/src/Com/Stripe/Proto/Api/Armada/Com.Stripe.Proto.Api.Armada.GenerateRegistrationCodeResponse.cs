@@ -81,7 +81,6 @@ namespace Com.Stripe.Proto.Api.Armada {
 		}
 
 		// metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='GenerateRegistrationCodeResponse']/constructor[@name='GenerateRegistrationCodeResponse' and count(parameter)=0]"
-		[global::System.Reflection.Obfuscation (Exclude = true)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Members are preserved by Marshalling Methods.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067", Justification = "Preserved public ctor")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
@@ -174,7 +173,6 @@ namespace Com.Stripe.Proto.Api.Armada {
 			}
 
 			// metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='GenerateRegistrationCodeResponse.Builder']/constructor[@name='GenerateRegistrationCodeResponse.Builder' and count(parameter)=0]"
-			[global::System.Reflection.Obfuscation (Exclude = true)]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Members are preserved by Marshalling Methods.")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067", Justification = "Preserved public ctor")]
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
@@ -272,7 +270,6 @@ namespace Com.Stripe.Proto.Api.Armada {
 			}
 
 			// metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='GenerateRegistrationCodeResponse.Companion']/constructor[@name='GenerateRegistrationCodeResponse.Companion' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.internal.DefaultConstructorMarker']]"
-			[global::System.Reflection.Obfuscation (Exclude = true)]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Members are preserved by Marshalling Methods.")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2067", Justification = "Preserved public ctor")]
 			[global::Android.Runtime.Register (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]

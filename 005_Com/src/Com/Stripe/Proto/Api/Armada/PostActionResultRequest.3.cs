@@ -21,7 +21,7 @@ namespace Com.Stripe.Proto.Api.Armada
                 // Returns:
                 //     array containing the constants of this enum class, in the order they're declared
                 [Android.Runtime.Register("values", "()[Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$InputType;", "")]
-                public static PostActionResultRequest.Input.InputType[] Values() {
+                public static unsafe PostActionResultRequest.Input.InputType[] Values() {
                     // Each call crosses JNI and builds a fresh managed array of the Java
                     // constants, in declaration order. TransferLocalRef lets GetArray release the
                     // local array reference, so that handle is dead once this line returns.
@@ -216,7 +216,7 @@ namespace Com.Stripe.Proto.Api.Armada
                 }
 
                 [Android.Runtime.Register(".ctor", "()V", "")]
-                public Numeric() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+                public unsafe Numeric() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
                     // Same early return as the companion constructor: a Java instance is already
                     // attached.
                     if (Handle != IntPtr.Zero) {
@@ -230,7 +230,7 @@ namespace Com.Stripe.Proto.Api.Armada
                 }
 
                 [Android.Runtime.Register("newBuilder", "()Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$Numeric$Builder;", "")]
-                public global::Java.Lang.Object NewBuilder() {
+                public unsafe global::Java.Lang.Object NewBuilder() {
                     JniObjectReference result = _members.InstanceMethods.InvokeAbstractObjectMethod("newBuilder.()Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$Numeric$Builder;", this, null);
                     return global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(result.Handle, JniHandleOwnership.TransferLocalRef);
                 }
@@ -299,7 +299,7 @@ namespace Com.Stripe.Proto.Api.Armada
                     }
 
                     [Android.Runtime.Register(".ctor", "()V", "")]
-                    public Builder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+                    public unsafe Builder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
                         // Skips creation when a Java instance is already attached.
                         if (Handle != IntPtr.Zero) {
                             return;
@@ -310,7 +310,7 @@ namespace Com.Stripe.Proto.Api.Armada
                     }
 
                     [Android.Runtime.Register("build", "()Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$Numeric;", "")]
-                    public override global::Java.Lang.Object Build() {
+                    public override unsafe global::Java.Lang.Object Build() {
                         JniObjectReference result = _members.InstanceMethods.InvokeAbstractObjectMethod("build.()Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$Numeric;", this, null);
                         return global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(result.Handle, JniHandleOwnership.TransferLocalRef);
                     }
@@ -462,7 +462,7 @@ namespace Com.Stripe.Proto.Api.Armada
                 }
 
                 [Android.Runtime.Register(".ctor", "()V", "")]
-                public Phone() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+                public unsafe Phone() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
                     if (Handle != IntPtr.Zero) {
                         return;
                     }
@@ -472,7 +472,7 @@ namespace Com.Stripe.Proto.Api.Armada
                 }
 
                 [Android.Runtime.Register("newBuilder", "()Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$Phone$Builder;", "")]
-                public global::Java.Lang.Object NewBuilder() {
+                public unsafe global::Java.Lang.Object NewBuilder() {
                     // Result is typed as Java.Lang.Object. Callers convert it to Phone.Builder
                     // before use.
                     JniObjectReference result = _members.InstanceMethods.InvokeAbstractObjectMethod("newBuilder.()Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$Phone$Builder;", this, null);
@@ -534,7 +534,7 @@ namespace Com.Stripe.Proto.Api.Armada
                     }
 
                     [Android.Runtime.Register(".ctor", "()V", "")]
-                    public Builder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+                    public unsafe Builder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
                         if (Handle != IntPtr.Zero) {
                             return;
                         }
@@ -544,7 +544,7 @@ namespace Com.Stripe.Proto.Api.Armada
                     }
 
                     [Android.Runtime.Register("build", "()Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$Phone;", "")]
-                    public override global::Java.Lang.Object Build() {
+                    public override unsafe global::Java.Lang.Object Build() {
                         // Returns the Java Phone typed as Java.Lang.Object, which callers convert
                         // before use.
                         JniObjectReference result = _members.InstanceMethods.InvokeAbstractObjectMethod("build.()Lcom/stripe/proto/api/armada/PostActionResultRequest$Input$Phone;", this, null);

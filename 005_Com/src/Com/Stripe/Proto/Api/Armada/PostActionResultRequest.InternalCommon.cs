@@ -4,19 +4,14 @@ using Java.Interop;
 
 namespace Com.Stripe.Proto.Api.Armada
 {
-    [global::Android.Runtime.Register("com/stripe/proto/api/armada/PostActionResultRequest", DoNotGenerateAcw=true)]
     public sealed partial class PostActionResultRequest : global::Com.Squareup.Wire.Message
     {
-        [global::Android.Runtime.Register("com/stripe/proto/api/armada/PostActionResultRequest$Input", DoNotGenerateAcw=true)]
         public sealed partial class Input : global::Com.Squareup.Wire.Message
         {
-            [global::Android.Runtime.Register("com/stripe/proto/api/armada/PostActionResultRequest$Input$Address", DoNotGenerateAcw=true)]
             public sealed partial class Address : global::Com.Squareup.Wire.Message
             {
-                [global::Android.Runtime.Register("com/stripe/proto/api/armada/PostActionResultRequest$Input$Address$AddressValue", DoNotGenerateAcw=true)]
                 public sealed partial class AddressValue : global::Com.Squareup.Wire.Message
                 {
-                    [global::Android.Runtime.Register("com/stripe/proto/api/armada/PostActionResultRequest$Input$Address$AddressValue$Companion", DoNotGenerateAcw=true)]
                     public sealed partial class Companion : global::Java.Lang.Object
                     {
                         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
+using Java.Interop;
 using Com.Stripe.Proto.Model.Common;
 using Com.Squareup.Wire;
 using Java.Util;
@@ -107,7 +108,7 @@ namespace Com.Stripe.Proto.Api.Armada
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='RegisterIotDeviceResponse']/constructor[@name='RegisterIotDeviceResponse' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public RegisterIotDeviceResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RegisterIotDeviceResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The base call passes IntPtr.Zero, so Handle is non-zero here only if a Java object
 			// was already bound during base construction. Returning then keeps a second Java
@@ -181,7 +182,7 @@ namespace Com.Stripe.Proto.Api.Armada
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='RegisterIotDeviceResponse.Builder']/constructor[@name='RegisterIotDeviceResponse.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -400,7 +401,7 @@ namespace Com.Stripe.Proto.Api.Armada
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='ReportConfigRequest']/constructor[@name='ReportConfigRequest' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ReportConfigRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ReportConfigRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Same guard and ordered three-step construction as RegisterIotDeviceResponse(); the
 			// same reasons apply.
@@ -499,7 +500,7 @@ namespace Com.Stripe.Proto.Api.Armada
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.armada']/class[@name='ReportConfigRequest.Builder']/constructor[@name='ReportConfigRequest.Builder' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// An already bound peer returns early, so only one Java builder ever exists per
 				// managed Builder.

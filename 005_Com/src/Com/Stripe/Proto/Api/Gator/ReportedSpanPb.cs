@@ -437,7 +437,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 			// Abstract-style invocation dispatches through the Java object's own class. The result
 			// is declared as Java.Lang.Object even though the Java descriptor returns
 			// ReportedSpanPb$Builder.
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, null), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.Builder']"
@@ -734,7 +734,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 			{
 				// Build dispatches virtually to the Java build method. It returns Java.Lang.Object
 				// because it overrides Message.Builder.Build with that type.
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb;", this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.Builder']/method[@name='current_span_id' and count(parameter)=1 and parameter[1][@type='long']]"
@@ -746,7 +746,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				__args [0] = new JniArgumentValue (current_span_id);
 				// Only the returned builder reference needs ownership, and TransferLocalRef gives
 				// it to the wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("current_span_id.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("current_span_id.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.Builder']/method[@name='exception' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -807,7 +807,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				// needs ownership.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (parent_span_id);
-				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("parent_span_id.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("parent_span_id.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.Builder']/method[@name='request' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -865,7 +865,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				// The root span ID is a long, so no conversion or cleanup is needed.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (root_span_id);
-				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("root_span_id.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("root_span_id.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.Builder']/method[@name='service' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -891,7 +891,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				// The start time is passed as a Java long with no narrowing.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (start_time_ms);
-				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("start_time_ms.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("start_time_ms.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.Builder']/method[@name='status_code' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -963,7 +963,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				// The total time is a long value, so there is nothing to free.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (total_time_ms);
-				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("total_time_ms.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("total_time_ms.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.Builder']/method[@name='traces' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.stripe.proto.api.gator.ReportedSpanPb.SpanPointPb&gt;']]"
@@ -1138,7 +1138,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 			public unsafe global::Java.Lang.Object NewBuilder ()
 			{
 				// The Java result is a SpanPointPb$Builder, returned here as Java.Lang.Object.
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$Builder;", this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$Builder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SpanPointPb.Builder']"
@@ -1238,7 +1238,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				{
 					// Virtual dispatch to build. The result is the SpanPointPb message, declared
 					// as Java.Lang.Object.
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb;", this, null), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SpanPointPb.Builder']/method[@name='log_point' and count(parameter)=1 and parameter[1][@type='com.stripe.proto.api.gator.ReportedSpanPb.SpanPointPb.LogPoint']]"
@@ -1280,7 +1280,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 					// range.
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (time_offset_ms);
-					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SpanPointPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("time_offset_ms.(I)Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SpanPointPb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("time_offset_ms.(I)Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
 			}
@@ -1456,7 +1456,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				public unsafe global::Java.Lang.Object NewBuilder ()
 				{
 					// This returns the Java LogPoint$Builder as Java.Lang.Object.
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$LogPoint$Builder;", this, null), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$LogPoint$Builder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
 				// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SpanPointPb.LogPoint.Builder']"
@@ -1521,7 +1521,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 					public override unsafe global::Java.Lang.Object Build ()
 					{
 						// This returns the built LogPoint, declared as Java.Lang.Object.
-						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$LogPoint;", this, null), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$LogPoint;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 					}
 
 					// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SpanPointPb.LogPoint.Builder']/method[@name='exception' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -1548,7 +1548,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 						// An int passed by value needs no cleanup.
 						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 						__args [0] = new JniArgumentValue (log_level);
-						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SpanPointPb.LogPoint.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("log_level.(I)Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$LogPoint$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SpanPointPb.LogPoint.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("log_level.(I)Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$LogPoint$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 					}
 
 					// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SpanPointPb.LogPoint.Builder']/method[@name='message' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -1724,7 +1724,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				public unsafe global::Java.Lang.Object NewBuilder ()
 				{
 					// This returns the MeterPoint$Builder as Java.Lang.Object.
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$MeterPoint$Builder;", this, null), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$MeterPoint$Builder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
 				// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SpanPointPb.MeterPoint.Builder']"
@@ -1804,7 +1804,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 					public override unsafe global::Java.Lang.Object Build ()
 					{
 						// This returns the built MeterPoint.
-						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$MeterPoint;", this, null), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$MeterPoint;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 					}
 
 					// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SpanPointPb.MeterPoint.Builder']/method[@name='elapsed_ms' and count(parameter)=1 and parameter[1][@type='long']]"
@@ -1814,7 +1814,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 						// The elapsed value is passed as a Java long.
 						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 						__args [0] = new JniArgumentValue (elapsed_ms);
-						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SpanPointPb.MeterPoint.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("elapsed_ms.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$MeterPoint$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SpanPointPb.MeterPoint.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("elapsed_ms.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$SpanPointPb$MeterPoint$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 					}
 
 					// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SpanPointPb.MeterPoint.Builder']/method[@name='event_name' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -1989,7 +1989,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 			public unsafe global::Java.Lang.Object NewBuilder ()
 			{
 				// This returns the SubsystemTimePb$Builder as Java.Lang.Object.
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SubsystemTimePb$Builder;", this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SubsystemTimePb$Builder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SubsystemTimePb.Builder']"
@@ -2047,7 +2047,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 				{
 					// This returns the built SubsystemTimePb, ready to be added to a list passed
 					// to Subsystem_time.
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SubsystemTimePb;", this, null), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/api/gator/ReportedSpanPb$SubsystemTimePb;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SubsystemTimePb.Builder']/method[@name='calls' and count(parameter)=1 and parameter[1][@type='long']]"
@@ -2057,7 +2057,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 					// A long argument is passed directly, so there is no try/finally.
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (calls);
-					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SubsystemTimePb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("calls.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$SubsystemTimePb$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SubsystemTimePb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("calls.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$SubsystemTimePb$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.api.gator']/class[@name='ReportedSpanPb.SubsystemTimePb.Builder']/method[@name='subsystem' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -2083,7 +2083,7 @@ namespace Com.Stripe.Proto.Api.Gator {
 					// The time value is passed as a long with no narrowing.
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (time);
-					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SubsystemTimePb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("time.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$SubsystemTimePb$Builder;", this, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Gator.ReportedSpanPb.SubsystemTimePb.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("time.(J)Lcom/stripe/proto/api/gator/ReportedSpanPb$SubsystemTimePb$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				}
 
 			}

@@ -374,7 +374,7 @@ namespace Com.Stripe.Proto.Api.Rest {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.rest']/class[@name='CreatePaymentIntentRequest']/constructor[@name='CreatePaymentIntentRequest']"
 		[Register (".ctor", "()V", "")]
-		public CreatePaymentIntentRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CreatePaymentIntentRequest () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When the runtime builds this peer for a Java object that already exists, Handle is
 			// set before this body runs. Returning here keeps a second Java object from being
@@ -648,7 +648,7 @@ namespace Com.Stripe.Proto.Api.Rest {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.api.rest']/class[@name='CreatePaymentIntentRequest.Builder']/constructor[@name='CreatePaymentIntentRequest.Builder']"
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Same guard as the message constructor. A peer that already has a Java object
 				// must not create a second one.

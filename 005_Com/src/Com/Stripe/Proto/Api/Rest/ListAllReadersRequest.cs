@@ -235,7 +235,7 @@ namespace Com.Stripe.Proto.Api.Rest {
 			// constructor runs in FinishCreateInstance. That way any call back into managed code
 			// during construction finds this peer. Swapping these steps would leave the handle
 			// unset at that moment.
-			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), __args: null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
@@ -400,7 +400,7 @@ namespace Com.Stripe.Proto.Api.Rest {
 
 				// This follows the same order as the request constructor: create the object and
 				// attach its handle, then run the Java constructor.
-				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), __args: null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}

@@ -84,7 +84,7 @@ namespace Com.Stripe.Proto.Api.Rest {
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Naming", "CA1720", Justification = "This matches the Java API")]
-		public ListLocationsResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ListLocationsResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The handle is already set when Java created this peer first, and creating a second
 			// Java object here would orphan it.
@@ -177,7 +177,7 @@ namespace Com.Stripe.Proto.Api.Rest {
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Naming", "CA1720", Justification = "This matches the Java API")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

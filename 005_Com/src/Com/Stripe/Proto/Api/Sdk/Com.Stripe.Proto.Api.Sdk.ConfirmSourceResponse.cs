@@ -122,7 +122,7 @@ namespace Com.Stripe.Proto.Api.Sdk {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ConfirmSourceResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ConfirmSourceResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when the Java side created this peer, and creating another
 			// instance here would tie one managed object to two Java objects.
@@ -228,7 +228,7 @@ namespace Com.Stripe.Proto.Api.Sdk {
 			}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

@@ -149,7 +149,7 @@ namespace Com.Stripe.Proto.Api.Sdk
 		}
 
 		[Register (".ctor", "()V", "")]
-		public ConfirmInteracRefundResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ConfirmInteracRefundResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the peer was already bound (for example, activated from an
 			// existing Java instance), so no second Java object may be created.
@@ -165,7 +165,7 @@ namespace Com.Stripe.Proto.Api.Sdk
 		}
 
 		[Register ("newBuilder", "()Lcom/stripe/proto/api/sdk/ConfirmInteracRefundResponse$Builder;", "")]
-		public global::Java.Lang.Object NewBuilder ()
+		public unsafe global::Java.Lang.Object NewBuilder ()
 		{
 			const string __id = "newBuilder.()Lcom/stripe/proto/api/sdk/ConfirmInteracRefundResponse$Builder;";
 			try {
@@ -345,7 +345,7 @@ namespace Com.Stripe.Proto.Api.Sdk
 			}
 
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Same guard as the message constructor: an already bound peer must not create
 				// another Java builder.
@@ -358,7 +358,7 @@ namespace Com.Stripe.Proto.Api.Sdk
 			}
 
 			[Register ("build", "()Lcom/stripe/proto/api/sdk/ConfirmInteracRefundResponse;", "")]
-			public override global::Java.Lang.Object Build ()
+			public override unsafe global::Java.Lang.Object Build ()
 			{
 				const string __id = "build.()Lcom/stripe/proto/api/sdk/ConfirmInteracRefundResponse;";
 				try {

@@ -133,9 +133,9 @@ namespace Com.Stripe.Proto.Api.Warden {
 			// Creation is split in two steps. Allocation and handle registration happen before the
 			// Java constructor runs, so the peer is already mapped if Java calls back into it
 			// during construction.
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType ());
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance ("()V", this);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
 		[Register ("newBuilder", "()Lcom/stripe/proto/api/warden/CheckVersionRequest$Builder;", "")]
@@ -248,9 +248,9 @@ namespace Com.Stripe.Proto.Api.Warden {
 				if (Handle != IntPtr.Zero)
 					return;
 
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType ());
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
 
 			[Register ("build", "()Lcom/stripe/proto/api/warden/CheckVersionRequest;", "")]

@@ -17,7 +17,7 @@ namespace Com.Stripe.Proto.Api.Warden
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/stripe/proto/api/warden/WardenApi", typeof (WardenApi));
 		/// <java-name>getClient</java-name>
-		public global::Com.Stripe.Jvmcore.Crpcclient.CrpcClient Client {
+		public unsafe global::Com.Stripe.Jvmcore.Crpcclient.CrpcClient Client {
 			[global::Android.Runtime.Register ("getClient", "()Lcom/stripe/jvmcore/crpcclient/CrpcClient;", "")]
 			get { return global::Java.Lang.Object.GetObject<global::Com.Stripe.Jvmcore.Crpcclient.CrpcClient> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getClient.()Lcom/stripe/jvmcore/crpcclient/CrpcClient;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}

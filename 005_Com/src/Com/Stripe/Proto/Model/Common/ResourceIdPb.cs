@@ -80,7 +80,7 @@ public sealed partial class ResourceIdPb : Message
         /// <summary>
         /// Kotlin's EnumEntries is a read-only list of the constants in declaration order.
         /// </summary>
-        public static IEnumEntries Entries
+        public static unsafe IEnumEntries Entries
         {
             [Register("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
             get
@@ -352,7 +352,7 @@ public sealed partial class ResourceIdPb : Message
         {
         }
 
-        public static IEnumEntries Entries
+        public static unsafe IEnumEntries Entries
         {
             [Register("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
             get

@@ -404,7 +404,7 @@ public sealed class ClientCheckoutOptions : global::Com.Squareup.Wire.Message {
 	{
 		// The Java method returns a ClientCheckoutOptions$Builder, but the wrapper exposes it as
 		// Java.Lang.Object. Callers must convert it before they can reach the Builder setters.
-		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/model/config/ClientCheckoutOptions$Builder;", this, null), JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("newBuilder.()Lcom/stripe/proto/model/config/ClientCheckoutOptions$Builder;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -770,7 +770,7 @@ public sealed class ClientCheckoutOptions : global::Com.Squareup.Wire.Message {
 			// The virtual call lets Java choose the build implementation. The result is typed as
 			// Java.Lang.Object even though Java returns a ClientCheckoutOptions, so callers must
 			// convert it (for example with JavaCast) before using the message properties.
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/model/config/ClientCheckoutOptions;", this, null), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("build.()Lcom/stripe/proto/model/config/ClientCheckoutOptions;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.model.config']/class[@name='ClientCheckoutOptions.Builder']/method[@name='collect_signature_on_swipe' and count(parameter)=1 and parameter[1][@type='java.lang.Boolean']]"

@@ -295,7 +295,7 @@ namespace Com.Stripe.Proto.Model.Config {
 				// Returned as Java.Lang.Object even though the Java signature declares
 				// PosConfig$Builder. Callers must cast the result to PosConfig.Builder before
 				// using its setters.
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -543,7 +543,7 @@ namespace Com.Stripe.Proto.Model.Config {
 				try {
 					// Build overrides the Wire base builder, so its managed return type stays
 					// Java.Lang.Object. Cast it to PosConfig to read the built fields.
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -857,13 +857,13 @@ namespace Com.Stripe.Proto.Model.Config {
 			/// Static getEntries on the Kotlin enum, giving every constant as a Kotlin EnumEntries
 			/// list.
 			/// </summary>
-			public static global::Kotlin.Enums.IEnumEntries Entries {
+			public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.model.config']/class[@name='PosConfig.PosTraceLevel']/method[@name='getEntries' and count(parameter)=0]"
 				[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 				get {
 					const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";
 					try {
-						return global::Java.Lang.Object.GetObject<global::Kotlin.Enums.IEnumEntries> (_members.StaticMethods.InvokeObjectMethod (__id, null), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Kotlin.Enums.IEnumEntries> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -895,7 +895,7 @@ namespace Com.Stripe.Proto.Model.Config {
 			/// The wire number from getValue, which is what FromValue takes. Do not confuse it with
 			/// the ordinal of the Java enum.
 			/// </summary>
-			public int Value {
+			public unsafe int Value {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.model.config']/class[@name='PosConfig.PosTraceLevel']/method[@name='getValue' and count(parameter)=0]"
 				[Register ("getValue", "()I", "")]
 				get {

@@ -364,7 +364,7 @@ namespace Com.Stripe.Proto.Model.Config {
 		internal ReaderFeatureFlags (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ReaderFeatureFlags () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe ReaderFeatureFlags () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java object is already bound to this wrapper, so a second
 			// Java instance must not be created.
@@ -500,7 +500,7 @@ namespace Com.Stripe.Proto.Model.Config {
 			internal AndroidSystemEventLoggingConfig (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public AndroidSystemEventLoggingConfig () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe AndroidSystemEventLoggingConfig () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				// When a handle is already set, the Java message exists and must not be created
 				// again.
@@ -618,7 +618,7 @@ namespace Com.Stripe.Proto.Model.Config {
 				internal Builder (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public Builder () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+				public unsafe Builder () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 				{
 					// A builder that is already bound to a Java object must not construct a second
 					// one.

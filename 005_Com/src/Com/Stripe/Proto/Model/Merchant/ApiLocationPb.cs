@@ -883,7 +883,7 @@ namespace Com.Stripe.Proto.Model.Merchant {
 			internal QueryField (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 			
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/proto/model/merchant/ApiLocationPb$QueryField", typeof (QueryField));
-			public static global::Kotlin.Enums.IEnumEntries Entries {
+			public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.model.merchant']/class[@name='ApiLocationPb.QueryField']/method[@name='getEntries' and count(parameter)=0]"
 				[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 				get {

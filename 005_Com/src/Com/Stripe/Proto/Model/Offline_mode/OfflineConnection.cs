@@ -306,7 +306,7 @@ namespace Com.Stripe.Proto.Model.Offline_mode
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public OfflineConnection ()
+		public unsafe OfflineConnection ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means the Java object already exists and this peer is being
@@ -574,7 +574,7 @@ namespace Com.Stripe.Proto.Model.Offline_mode
 			}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder ()
+			public unsafe Builder ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// The early return and the three-step construction below follow the same rules as

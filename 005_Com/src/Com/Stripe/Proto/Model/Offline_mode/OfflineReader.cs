@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Proto.Model.Offline_mode {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.proto.model.offline_mode']/class[@name='OfflineReader']"

@@ -22,7 +22,7 @@ namespace Com.Stripe.Proto.Model.Payments {
 		/// Kotlin's enum entries list holds the same constants as Values, without building a new
 		/// array on each call.
 		/// </summary>
-		public static global::Kotlin.Enums.IEnumEntries Entries {
+		public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.proto.model.payments']/class[@name='PaymentProcessor']/method[@name='getEntries' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 			get {

@@ -203,7 +203,7 @@ namespace Com.Stripe.Proto.Model.Payments
 		/// Creates a fresh Java instance through its no-argument constructor.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public RabbitBinTablePb () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RabbitBinTablePb () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime is activating this peer for a Java object
 			// that exists. Creating a second Java instance then would orphan the first, so the
@@ -332,7 +332,7 @@ namespace Com.Stripe.Proto.Model.Payments
 			/// has already supplied a handle.
 			/// </summary>
 			[Register (".ctor", "()V", "")]
-			public BloomFilterCardPipeline () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe BloomFilterCardPipeline () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -424,7 +424,7 @@ namespace Com.Stripe.Proto.Model.Payments
 				}
 
 				[Register (".ctor", "()V", "")]
-				public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					if (Handle != IntPtr.Zero)
 						return;
@@ -760,7 +760,7 @@ namespace Com.Stripe.Proto.Model.Payments
 			/// builder initializes it.
 			/// </summary>
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1063,7 +1063,7 @@ namespace Com.Stripe.Proto.Model.Payments
 			/// Creates an empty EBT pipeline, unless activation has already supplied a handle.
 			/// </summary>
 			[Register (".ctor", "()V", "")]
-			public EbtCardPipeline () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe EbtCardPipeline () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1142,7 +1142,7 @@ namespace Com.Stripe.Proto.Model.Payments
 				}
 
 				[Register (".ctor", "()V", "")]
-				public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					if (Handle != IntPtr.Zero)
 						return;
@@ -1333,7 +1333,7 @@ namespace Com.Stripe.Proto.Model.Payments
 			/// Creates an empty HSA/FSA pipeline, unless activation has already supplied a handle.
 			/// </summary>
 			[Register (".ctor", "()V", "")]
-			public HsaFsaCardPipeline () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe HsaFsaCardPipeline () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -1424,7 +1424,7 @@ namespace Com.Stripe.Proto.Model.Payments
 				}
 
 				[Register (".ctor", "()V", "")]
-				public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+				public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					if (Handle != IntPtr.Zero)
 						return;

@@ -11,7 +11,7 @@ namespace Com.Stripe.Proto.Model.Rest
 		// Summary:
 		//     <para tool="javadoc-to-mdoc">Constructs a { @code CardPresent } from scratch.</para>
 		[Register (".ctor", "()V", "")]
-		public CardPresent () : base (default(global::System.IntPtr), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe CardPresent () : base (default(global::System.IntPtr), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the runtime has already bound this peer to an existing Java
 			// object, for example when Java created the object first and is activating its managed
@@ -769,7 +769,7 @@ namespace Com.Stripe.Proto.Model.Rest
 			// Summary:
 			//     <para tool="javadoc-to-mdoc">Constructs a new builder.</para>
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (default(global::System.IntPtr), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (default(global::System.IntPtr), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				// Same check as in the message constructor: an already-bound peer must not create
 				// a second Java builder.
@@ -1303,7 +1303,7 @@ namespace Com.Stripe.Proto.Model.Rest
 			// Summary:
 			//     <para tool="javadoc-to-mdoc">Constructs a { @code CardPresent.DynamicCurrencyConversion Details} from scratch.</para>
 			[Register (".ctor", "()V", "")]
-			public DynamicCurrencyConversionDetails () : base (default(global::System.IntPtr), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe DynamicCurrencyConversionDetails () : base (default(global::System.IntPtr), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != global::System.IntPtr.Zero)
 					return;
@@ -1686,7 +1686,7 @@ namespace Com.Stripe.Proto.Model.Rest
 				// Summary:
 				//     <para tool="javadoc-to-mdoc">Constructs a new builder.</para>
 				[Register (".ctor", "()V", "")]
-				public Builder () : base (default(global::System.IntPtr), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+				public unsafe Builder () : base (default(global::System.IntPtr), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 				{
 					// Skips creation when the peer is already bound, as in the other constructors.
 					if (Handle != global::System.IntPtr.Zero)

@@ -251,7 +251,7 @@ namespace Com.Stripe.Proto.Model.Rest
 			// The base constructor is given IntPtr.Zero, so a non-zero handle here means this peer
 			// was already bound to a Java object while it was being constructed. Returning early
 			// avoids allocating a second Java instance for the same peer.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			// "()V" is the JNI signature of the Java no-argument constructor and must match the
@@ -399,7 +399,7 @@ namespace Com.Stripe.Proto.Model.Rest
 			{
 				// A handle that is already set means the peer is bound, so no second Java builder
 				// is created.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				const string __id = "()V";
@@ -737,7 +737,7 @@ namespace Com.Stripe.Proto.Model.Rest
 			public unsafe Checks () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips Java allocation when the peer already has a handle.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				const string __id = "()V";
@@ -853,7 +853,7 @@ namespace Com.Stripe.Proto.Model.Rest
 				{
 					// A non-zero handle here means the peer is already bound, so construction
 					// stops.
-					if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+					if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 						return;
 
 					const string __id = "()V";
@@ -979,7 +979,7 @@ namespace Com.Stripe.Proto.Model.Rest
 				public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// A companion peer that is already bound skips creating another Java instance.
-					if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+					if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 						return;
 
 					try {
@@ -1054,7 +1054,7 @@ namespace Com.Stripe.Proto.Model.Rest
 			public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Returns early when the peer is already bound to a Java object.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				try {

@@ -178,7 +178,7 @@ namespace Com.Stripe.Proto.Model.Rest {
 		/// ()V
 		/// </java-name>
 		[Register (".ctor", "()V", "")]
-		public LastSetupError () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LastSetupError () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the runtime is wrapping a Java object that already exists.
 			// Returning early avoids creating and binding a second Java instance.
@@ -197,7 +197,7 @@ namespace Com.Stripe.Proto.Model.Rest {
 		/// newBuilder
 		/// </java-name>
 		[Register ("newBuilder", "()Lcom/stripe/proto/model/rest/LastSetupError$Builder;", "")]
-		public global::Java.Lang.Object NewBuilder ()
+		public unsafe global::Java.Lang.Object NewBuilder ()
 		{
 			const string __id = "newBuilder.()Lcom/stripe/proto/model/rest/LastSetupError$Builder;";
 			// The return type is Java.Lang.Object, not LastSetupError.Builder. Callers must
@@ -316,7 +316,7 @@ namespace Com.Stripe.Proto.Model.Rest {
 			/// ()V
 			/// </java-name>
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A nonzero handle means the runtime is wrapping an existing Java builder, so no
 				// new one is created.
@@ -332,7 +332,7 @@ namespace Com.Stripe.Proto.Model.Rest {
 			/// build
 			/// </java-name>
 			[Register ("build", "()Lcom/stripe/proto/model/rest/LastSetupError;", "")]
-			public override global::Java.Lang.Object Build ()
+			public override unsafe global::Java.Lang.Object Build ()
 			{
 				const string __id = "build.()Lcom/stripe/proto/model/rest/LastSetupError;";
 				// Also returns Java.Lang.Object to match the Wire base signature. The result has

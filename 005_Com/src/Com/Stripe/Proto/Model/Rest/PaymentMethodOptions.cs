@@ -684,7 +684,7 @@ using Java.Interop;
 					/// <summary>
 					/// Static because Kotlin exposes entries on the enum class itself.
 					/// </summary>
-					public static global::Kotlin.Enums.IEnumEntries? Entries {
+					public static unsafe global::Kotlin.Enums.IEnumEntries? Entries {
 						[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 						get {
 							const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";
@@ -695,7 +695,7 @@ using Java.Interop;
 						}
 					}
 
-					public 
+					public unsafe 
 						int Value {
 						[Register ("getValue", "()I", "")]
 						get {
@@ -2348,7 +2348,7 @@ using Java.Interop;
 				/// </summary>
 				internal RoutingPriority (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-				public static global::Kotlin.Enums.IEnumEntries? Entries {
+				public static unsafe global::Kotlin.Enums.IEnumEntries? Entries {
 					[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 					get {
 						const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";
@@ -2358,7 +2358,7 @@ using Java.Interop;
 					}
 				}
 
-				public 
+				public unsafe 
 					int Value {
 					[Register ("getValue", "()I", "")]
 					get {

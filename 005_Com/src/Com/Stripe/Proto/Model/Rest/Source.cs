@@ -165,7 +165,7 @@ namespace Com.Stripe.Proto.Model.Rest {
 		/// values are set through the properties or a builder.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Source ()
+		public unsafe Source ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When the Java side creates this object first and then activates the managed peer,
@@ -275,7 +275,7 @@ namespace Com.Stripe.Proto.Model.Rest {
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder ()
+			public unsafe Builder ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -661,7 +661,7 @@ namespace Com.Stripe.Proto.Model.Rest {
 			/// returns null until a value is stored.
 			/// </summary>
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public CardPresent ()
+			public unsafe CardPresent ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -874,7 +874,7 @@ namespace Com.Stripe.Proto.Model.Rest {
 				internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 				[global::Android.Runtime.Register (".ctor", "()V", "")]
-				public Builder ()
+				public unsafe Builder ()
 					: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 				{
 					// Same rule as the message constructor: a handle already bound by Java-side

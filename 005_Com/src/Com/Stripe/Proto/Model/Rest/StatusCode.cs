@@ -45,7 +45,7 @@ namespace Com.Stripe.Proto.Model.Rest
         {
         }
 
-        public int Value
+        public unsafe int Value
         {
             [Register("getValue", "()I", "")]
             get
@@ -56,7 +56,7 @@ namespace Com.Stripe.Proto.Model.Rest
             }
         }
 
-        public static IEnumEntries Entries
+        public static unsafe IEnumEntries Entries
         {
             [Register("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
             get
@@ -99,7 +99,7 @@ namespace Com.Stripe.Proto.Model.Rest
         }
 
         [Register("values", "()[Lcom/stripe/proto/model/rest/StatusCode;", "")]
-        public static StatusCode[] Values()
+        public static unsafe StatusCode[] Values()
         {
             // Each array element is wrapped as a StatusCode in the order of the Java declaration.
             return (StatusCode[])JNIEnv.GetArray(_members.StaticMethods.InvokeObjectMethod("values.()[Lcom/stripe/proto/model/rest/StatusCode;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof(StatusCode));

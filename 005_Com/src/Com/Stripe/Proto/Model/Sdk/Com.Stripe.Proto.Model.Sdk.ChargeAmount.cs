@@ -423,7 +423,7 @@ namespace Com.Stripe.Proto.Model.Sdk {
 								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", __args),
 								JniHandleOwnership.TransferLocalRef);
 						JNIEnv.FinishCreateInstance (PeerReference.Handle, 
-									__args);
+									"(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", __args);
 						return;
 					}
 
@@ -433,7 +433,7 @@ namespace Com.Stripe.Proto.Model.Sdk {
 							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lkotlin_jvm_internal_DefaultConstructorMarker_, __args),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (PeerReference.Handle, 
-								__args);
+								class_ref, id_ctor_Lkotlin_jvm_internal_DefaultConstructorMarker_, __args);
 				} finally {
 					// __args holds only the marker's raw handle. The marker is kept alive until
 					// the JNI call ends so its Java object cannot be collected mid-call.

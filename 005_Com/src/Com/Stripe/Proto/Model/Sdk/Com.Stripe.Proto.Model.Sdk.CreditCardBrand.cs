@@ -221,7 +221,7 @@ namespace Com.Stripe.Proto.Model.Sdk
 								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", __args),
 								JniHandleOwnership.TransferLocalRef);
 						JNIEnv.FinishCreateInstance (PeerReference.Handle, 
-									__args);
+									"(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", __args);
 						return;
 					}
 
@@ -231,7 +231,7 @@ namespace Com.Stripe.Proto.Model.Sdk
 							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lkotlin_jvm_internal_DefaultConstructorMarker_, __args),
 							JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (PeerReference.Handle, 
-								__args);
+								class_ref, id_ctor_Lkotlin_jvm_internal_DefaultConstructorMarker_, __args);
 				} finally {
 					// Keeps the marker alive until the JNI call returns, because __args holds only
 					// its raw handle.

@@ -181,7 +181,7 @@ namespace Com.Stripe.Proto.Model.Test
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.model.test']/class[@name='RedactMeContainer']/constructor[@name='RedactMeContainer' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public RedactMeContainer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RedactMeContainer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java peer is already attached, so a second Java instance
 			// must not be created.
@@ -353,7 +353,7 @@ namespace Com.Stripe.Proto.Model.Test
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.model.test']/class[@name='RedactMeContainer.Builder']/constructor[@name='RedactMeContainer.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips creating a Java object when a peer handle is already attached.
 				if (Handle != IntPtr.Zero)

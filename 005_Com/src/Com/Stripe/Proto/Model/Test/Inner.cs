@@ -412,8 +412,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				try {
 					// One argument slot on the stack. The float is passed by value, so nothing
 					// needs releasing afterwards.
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (com_stripe_proto_model_test_float);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (com_stripe_proto_model_test_float);
 					// GetObject resolves the returned reference to a managed builder and releases
 					// the local reference.
 					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_com_stripe_proto_model_test_float_F, __args), JniHandleOwnership.TransferLocalRef);
@@ -431,8 +431,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				// including when the Java call throws.
 				IntPtr native_com_stripe_proto_model_test_string = JNIEnv.NewString (com_stripe_proto_model_test_string);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_com_stripe_proto_model_test_string);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_com_stripe_proto_model_test_string);
 					var __rm = global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_com_stripe_proto_model_test_string_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 					return __rm;
 				} finally {
@@ -450,8 +450,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				// local Java map reference that this method owns and deletes in finally.
 				IntPtr native_float_map = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Float>.ToLocalJniHandle (float_map);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_float_map);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_float_map);
 					var __rm = global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_float_map_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
 					return __rm;
 				} finally {
@@ -475,8 +475,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				// ownership rules as Float_map.
 				IntPtr native_floats = global::Android.Runtime.JavaList<global::Java.Lang.Float>.ToLocalJniHandle (floats);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_floats);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_floats);
 					var __rm = global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_floats_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					return __rm;
 				} finally {
@@ -492,8 +492,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				if (id_int_I == IntPtr.Zero)
 					id_int_I = JNIEnv.GetMethodID (class_ref, "int", "(I)Lcom/stripe/proto/model/test/Inner$Builder;");
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (@int);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (@int);
 					return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_int_I, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -509,8 +509,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				// rules as Float_map.
 				IntPtr native_int_map = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Integer>.ToLocalJniHandle (int_map);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_int_map);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_int_map);
 					var __rm = global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_int_map_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
 					return __rm;
 				} finally {
@@ -529,8 +529,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				// rules as Floats.
 				IntPtr native_ints = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (ints);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_ints);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_ints);
 					var __rm = global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ints_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					return __rm;
 				} finally {
@@ -549,8 +549,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				// as Float_map.
 				IntPtr native_string_map = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (string_map);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_string_map);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_string_map);
 					var __rm = global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_string_map_Ljava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
 					return __rm;
 				} finally {
@@ -568,8 +568,8 @@ namespace Com.Stripe.Proto.Model.Test {
 				// Elements are strings. Ownership and KeepAlive follow the same rules as Floats.
 				IntPtr native_strings = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (strings);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_strings);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_strings);
 					var __rm = global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Model.Test.Inner.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_strings_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 					return __rm;
 				} finally {

@@ -192,7 +192,7 @@ namespace Com.Stripe.Proto.Model.Test {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DontRedactMeContainer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DontRedactMeContainer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a Java object is already bound to this wrapper. Creating a
 			// second one here would leave the first one orphaned.
@@ -362,7 +362,7 @@ namespace Com.Stripe.Proto.Model.Test {
 			}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A non-zero Handle means a Java builder is already bound to this wrapper, so
 				// another one must not be created.

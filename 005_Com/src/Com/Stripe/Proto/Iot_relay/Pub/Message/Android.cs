@@ -93,7 +93,7 @@ public sealed partial class Android : global::Com.Squareup.Wire.Message {
 	internal Android (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public Android () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe Android () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero handle means the Java object already exists and only the managed peer is
 		// being attached. Creating a second instance here would leave one of them unbound.
@@ -157,7 +157,7 @@ public sealed partial class Android : global::Com.Squareup.Wire.Message {
 		internal Builder (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;

@@ -97,7 +97,7 @@ public sealed partial class Hardware : global::Com.Squareup.Wire.Message {
 	internal Hardware (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public Hardware () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe Hardware () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A handle already set means the Java side created the object and is activating this peer,
 		// so no second instance may be made.
@@ -160,7 +160,7 @@ public sealed partial class Hardware : global::Com.Squareup.Wire.Message {
 		internal Builder (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;

@@ -239,7 +239,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub {
 			// A handle is already set when the runtime creates this peer for a Java object that
 			// exists. Creating another Java object here would leave a second one bound to the same
 			// managed peer.
-			if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			// Start allocates the Java object, and SetHandle binds it to this peer before
@@ -460,7 +460,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub {
 			{
 				// Same rule as the SearchIndices constructor: an existing handle means the peer is
 				// already bound.
-				if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				// Same order as in SearchIndices: allocate, bind the handle, then run the Java
@@ -653,7 +653,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub {
 			{
 				// Skips creating a Java object when the runtime is wrapping one that already
 				// exists.
-				if (((global::Java.Interop.IJavaPeerable)this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable)this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				try {

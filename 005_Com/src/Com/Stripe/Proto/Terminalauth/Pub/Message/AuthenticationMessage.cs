@@ -145,7 +145,7 @@ namespace Com.Stripe.Proto.Terminalauth.Pub.Message
 
         /// <java-name>&lt;init&gt;</java-name>
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public AuthenticationMessage() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AuthenticationMessage() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the Java object already exists and this peer is being
             // created for it, so building a second Java instance is skipped.
@@ -163,7 +163,7 @@ namespace Com.Stripe.Proto.Terminalauth.Pub.Message
 
         /// <java-name>newBuilder</java-name>
         [global::Android.Runtime.Register("newBuilder", "()Lcom/stripe/proto/terminalauth/pub/message/AuthenticationMessage$Builder;", "")]
-        public new global::Java.Lang.Object NewBuilder()
+        public new unsafe global::Java.Lang.Object NewBuilder()
         {
             // The Java builder is returned typed as Java.Lang.Object, so JavaCast is needed to
             // reach the Builder members. InvokeAbstractObjectMethod dispatches virtually on the
@@ -258,7 +258,7 @@ namespace Com.Stripe.Proto.Terminalauth.Pub.Message
 
             /// <java-name>&lt;init&gt;</java-name>
             [global::Android.Runtime.Register(".ctor", "()V", "")]
-            public Builder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe Builder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;

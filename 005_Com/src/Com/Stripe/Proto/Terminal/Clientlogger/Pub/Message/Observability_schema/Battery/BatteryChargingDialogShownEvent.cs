@@ -75,7 +75,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
         }
 
         [Register(".ctor", "()V", "")]
-        public BatteryChargingDialogShownEvent()
+        public unsafe BatteryChargingDialogShownEvent()
             : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the Java side already created this object and is only
@@ -91,7 +91,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
         }
 
         [Register("newBuilder", "()Lcom/stripe/proto/terminal/clientlogger/pub/message/observability_schema/battery/BatteryChargingDialogShownEvent$Builder;", "")]
-        public global::Java.Lang.Object NewBuilder()
+        public unsafe global::Java.Lang.Object NewBuilder()
         {
             // The builder comes back as a plain Java.Lang.Object, not typed as Builder. Callers
             // have to convert it to reach Percentage.
@@ -140,7 +140,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
             }
 
             [Register(".ctor", "()V", "")]
-            public Builder()
+            public unsafe Builder()
                 : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != System.IntPtr.Zero)
@@ -154,7 +154,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
             }
 
             [Register("build", "()Lcom/stripe/proto/terminal/clientlogger/pub/message/observability_schema/battery/BatteryChargingDialogShownEvent;", "")]
-            public override global::Java.Lang.Object Build()
+            public override unsafe global::Java.Lang.Object Build()
             {
                 JniObjectReference result = _members.InstanceMethods.InvokeAbstractObjectMethod("build.()Lcom/stripe/proto/terminal/clientlogger/pub/message/observability_schema/battery/BatteryChargingDialogShownEvent;", this, null);
                 // The built message comes back untyped, like NewBuilder's result.

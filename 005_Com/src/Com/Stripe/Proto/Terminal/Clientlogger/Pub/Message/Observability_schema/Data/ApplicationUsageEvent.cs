@@ -109,7 +109,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.terminal.clientlogger.pub.message.observability_schema.data']/class[@name='ApplicationUsageEvent']/constructor[@name='ApplicationUsageEvent' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ApplicationUsageEvent () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ApplicationUsageEvent () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Creation is skipped when the runtime has already assigned a handle, so one wrapper
 			// never ends up with two Java instances.
@@ -205,7 +205,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.terminal.clientlogger.pub.message.observability_schema.data']/class[@name='ApplicationUsageEvent.Builder']/constructor[@name='ApplicationUsageEvent.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;

@@ -114,7 +114,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.terminal.clientlogger.pub.message.observability_schema.network_connectivity']/class[@name='Context']/constructor[@name='Context' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public Context () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Context () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java object is already attached, so no second one is
 			// created.
@@ -175,7 +175,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.terminal.clientlogger.pub.message.observability_schema.network_connectivity']/class[@name='Context.Builder']/constructor[@name='Context.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips creation when a Java builder is already attached.
 				if (Handle != IntPtr.Zero)

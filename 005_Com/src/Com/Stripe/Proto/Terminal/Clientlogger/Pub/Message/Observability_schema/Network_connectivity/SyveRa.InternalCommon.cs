@@ -71,7 +71,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 		/// managed object.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public EthernetConnected () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EthernetConnected () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle set before this point means a Java instance is already bound to this peer.
 			// Creating a second one would leave the first one orphaned.
@@ -143,7 +143,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -324,7 +324,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 		internal EthernetConnection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public EthernetConnection () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EthernetConnection () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -386,7 +386,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 			internal Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;

@@ -98,7 +98,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.terminal.clientlogger.pub.message.observability_schema.performance']/class[@name='DiskPartitionUsageSnapshot']/constructor[@name='DiskPartitionUsageSnapshot' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DiskPartitionUsageSnapshot () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DiskPartitionUsageSnapshot () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java object is already attached to this wrapper. Creating
 			// another would leave two Java objects for one wrapper.
@@ -189,7 +189,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schem
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.terminal.clientlogger.pub.message.observability_schema.performance']/class[@name='DiskPartitionUsageSnapshot.Builder']/constructor[@name='DiskPartitionUsageSnapshot.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Same attach check as the message constructor. A wrapper created around an
 				// existing Java builder skips creation.

@@ -5,7 +5,6 @@ using Android.Runtime;
 using Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Health.Domains.Httpserver;
 using Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Health.Metrictype;
 using Com.Squareup.Wire;
-using Dalvik.Annotation;
 using Java.Interop;
 using Java.Lang;
 using Kotlin;

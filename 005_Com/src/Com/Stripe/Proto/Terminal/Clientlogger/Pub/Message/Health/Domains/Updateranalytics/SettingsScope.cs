@@ -120,7 +120,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Health.Domains.Upda
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.terminal.clientlogger.pub.message.health.domains.updateranalytics']/class[@name='SettingsScope']/constructor[@name='SettingsScope' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SettingsScope () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SettingsScope () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle can be non-zero here only if the base constructor already attached a Java
 			// object. Returning early keeps a second Java instance from being created.
@@ -230,7 +230,7 @@ namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Health.Domains.Upda
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.proto.terminal.clientlogger.pub.message.health.domains.updateranalytics']/class[@name='SettingsScope.Builder']/constructor[@name='SettingsScope.Builder' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
