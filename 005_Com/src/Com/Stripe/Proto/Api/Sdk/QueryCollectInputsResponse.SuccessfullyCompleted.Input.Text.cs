@@ -1,0 +1,46 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Proto.Api.Sdk {
+
+	partial class QueryCollectInputsResponse {
+
+		partial class SuccessfullyCompleted {
+
+			partial class Input {
+
+				[Register ("com/stripe/proto/api/sdk/QueryCollectInputsResponse$SuccessfullyCompleted$Input$Text", DoNotGenerateAcw=true)]
+				public sealed partial class Text : global::Com.Squareup.Wire.Message {
+					static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/proto/api/sdk/QueryCollectInputsResponse$SuccessfullyCompleted$Input$Text", typeof (Text));
+
+					internal static new IntPtr class_ref {
+						get { return _members.JniPeerType.PeerReference.Handle; }
+					}
+
+					[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+					public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+						get { return _members; }
+					}
+
+					[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+					protected override IntPtr ThresholdClass {
+						get { return _members.JniPeerType.PeerReference.Handle; }
+					}
+
+					[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+					protected override global::System.Type ThresholdType {
+						get { return _members.ManagedPeerType; }
+					}
+
+					internal Text (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+					{
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Proto.Terminal.Clientlogger.Pub.Message.Observability_schema.Battery {
+
+	[Register ("com/stripe/proto/terminal/clientlogger/pub/message/observability_schema/battery/CoinCellBatteryState", DoNotGenerateAcw=true)]
+	public sealed partial class CoinCellBatteryState : global::Java.Lang.Enum, global::Com.Squareup.Wire.IWireEnum {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/proto/terminal/clientlogger/pub/message/observability_schema/battery/CoinCellBatteryState", typeof (CoinCellBatteryState));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal CoinCellBatteryState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public unsafe int Value {
+			[Register ("getValue", "()I", "")]
+			get {
+				const string __id = "getValue.()I";
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			}
+		}
+	}
+}
