@@ -1,0 +1,19 @@
+// SDK classes the first commit lacks in this namespace, bound in the pattern of the files beside them; only what callers use.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Syvera.Internal.Common.Deviceinfo {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.syvera.internal.common.deviceinfo']/class[@name='ReaderPlatformDeviceInfo']"
+	[global::Android.Runtime.Register ("com/stripe/syvera/internal/common/deviceinfo/ReaderPlatformDeviceInfo", DoNotGenerateAcw=true)]
+	public sealed partial class ReaderPlatformDeviceInfo : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/syvera/internal/common/deviceinfo/ReaderPlatformDeviceInfo", typeof (global::Com.Stripe.Syvera.Internal.Common.Deviceinfo.ReaderPlatformDeviceInfo));
+		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		internal ReaderPlatformDeviceInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+}
