@@ -40,6 +40,8 @@ namespace Android.Runtime
         static readonly List<string> members = new List<string> ();
         static long next = 0x1000;
         static Dictionary<string, List<Type>> typeMap;
+        static readonly System.Collections.Concurrent.ConcurrentQueue<Assembly> pending = new System.Collections.Concurrent.ConcurrentQueue<Assembly> ();
+        static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
         static readonly List<(string[] packages, Converter<string, Type>[] lookups)> packageMaps = new List<(string[], Converter<string, Type>[])> ();
 
         // ---- registration API for Java-side stand-ins ----
@@ -238,10 +240,14 @@ namespace Android.Runtime
             lock (gate) {
                 if (typeMap == null) {
                     typeMap = new Dictionary<string, List<Type>> ();
-                    AppDomain.CurrentDomain.AssemblyLoad += (s, e) => { lock (gate) Scan (e.LoadedAssembly); };
+                    // only queued here: taking the lock inside the loader could deadlock with a lookup
+                    AppDomain.CurrentDomain.AssemblyLoad += (s, e) => pending.Enqueue (e.LoadedAssembly);
                     foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
-                        Scan (a);
+                        pending.Enqueue (a);
                 }
+                while (pending.TryDequeue (out var next))
+                    if (scanned.Add (next))
+                        Scan (next);
                 var list = typeMap.TryGetValue (javaName, out var l) ? new List<Type> (l) : new List<Type> ();
                 var slash = javaName.LastIndexOf ('/');
                 var pkg = slash < 0 ? "" : javaName.Substring (0, slash);
@@ -460,7 +466,7 @@ namespace Android.Runtime
                 if (m != null)
                     return m (self, args);
             }
-            var builtin = Builtin (o, self, name, signature);
+            var builtin = Builtin (o, self, name, signature, args);
             if (builtin != null)
                 return builtin;
             throw new Java.Lang.UnsupportedOperationException ($"{o.Class.Replace ('/', '.')}.{name}{signature}: no Java-side implementation");
@@ -478,7 +484,7 @@ namespace Android.Runtime
                     return m (IntPtr.Zero, args);
             }
             if (name == "values" && signature == "()[L" + className + ";")
-                return Alloc ("[L" + className + ";", EnumConstants (className).Cast<object> ().ToArray ());
+                return Alloc ("[L" + className + ";", EnumConstants (className));
             if (name == "valueOf" && signature == "(Ljava/lang/String;)L" + className + ";") {
                 var n = GetString ((IntPtr) args [0]);
                 foreach (var e in EnumConstants (className))
@@ -489,8 +495,8 @@ namespace Android.Runtime
             throw new Java.Lang.UnsupportedOperationException ($"{className.Replace ('/', '.')}.{name}{signature}: no Java-side implementation");
         }
 
-        /// <summary>What java.lang.Object/Enum/String and the boxes answer for themselves.</summary>
-        static object Builtin (JObject o, IntPtr self, string name, string signature)
+        /// <summary>What java.lang.Object/Enum/String, the boxes and the java.util lists and maps answer for themselves.</summary>
+        static object Builtin (JObject o, IntPtr self, string name, string signature, object[] args)
         {
             switch (name + signature) {
             case "name()Ljava/lang/String;":
@@ -506,6 +512,34 @@ namespace Android.Runtime
                 return o.Fields.TryGetValue ("$ordinal", out var ord) ? ord : null;
             case "hashCode()I":
                 return o.Value is string s ? s.GetHashCode () : (int) (long) self;
+            case "getClass()Ljava/lang/Class;":
+                return ClassObject (o.Class);
+            case "equals(Ljava/lang/Object;)Z":
+                return self == (IntPtr) args [0] || (o.Value is string || o.Value is ValueType) && Equals (o.Value, TryGet ((IntPtr) args [0])?.Value);
+            }
+            if (o.Value is List<IntPtr> list) {
+                switch (name + signature) {
+                case "size()I": return list.Count;
+                case "isEmpty()Z": return list.Count == 0;
+                case "get(I)Ljava/lang/Object;": return list [(int) args [0]];
+                case "add(Ljava/lang/Object;)Z": list.Add ((IntPtr) args [0]); return true;
+                }
+            }
+            if (o.Value is List<KeyValuePair<IntPtr, IntPtr>> map) {
+                switch (name + signature) {
+                case "size()I": return map.Count;
+                case "isEmpty()Z": return map.Count == 0;
+                case "get(Ljava/lang/Object;)Ljava/lang/Object;":
+                    return map.FirstOrDefault (e => Android.Runtime.JavaConvert.JavaEquals (e.Key, (IntPtr) args [0])).Value;
+                case "containsKey(Ljava/lang/Object;)Z":
+                    return map.Any (e => Android.Runtime.JavaConvert.JavaEquals (e.Key, (IntPtr) args [0]));
+                case "put(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;":
+                    var i = map.FindIndex (e => Android.Runtime.JavaConvert.JavaEquals (e.Key, (IntPtr) args [0]));
+                    var old = i < 0 ? IntPtr.Zero : map [i].Value;
+                    if (i < 0) map.Add (new KeyValuePair<IntPtr, IntPtr> ((IntPtr) args [0], (IntPtr) args [1]));
+                    else map [i] = new KeyValuePair<IntPtr, IntPtr> (map [i].Key, (IntPtr) args [1]);
+                    return old;
+                }
             }
             return null;
         }
