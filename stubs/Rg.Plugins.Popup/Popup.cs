@@ -34,10 +34,33 @@ namespace Rg.Plugins.Popup.Pages
     }
 }
 
+namespace Rg.Plugins.Popup.Events
+{
+    public class PopupNavigationEventArgs : EventArgs
+    {
+        public PopupNavigationEventArgs(PopupPage page, bool isAnimated)
+        {
+            Page = page;
+            IsAnimated = isAnimated;
+        }
+
+        public PopupPage Page { get; }
+
+        public bool IsAnimated { get; }
+    }
+}
+
 namespace Rg.Plugins.Popup.Services
 {
+    /// <summary>
+    /// The host shows PopupStack and follows Pushed and Popped.
+    /// </summary>
     public interface IPopupNavigation
     {
+        event EventHandler<Events.PopupNavigationEventArgs> Pushed;
+
+        event EventHandler<Events.PopupNavigationEventArgs> Popped;
+
         IReadOnlyList<PopupPage> PopupStack { get; }
 
         Task PushAsync(PopupPage page, bool animate = true);
@@ -55,6 +78,10 @@ namespace Rg.Plugins.Popup.Services
     internal class PopupNavigationImpl : IPopupNavigation
     {
         private readonly List<PopupPage> _stack = new List<PopupPage>();
+
+        public event EventHandler<Events.PopupNavigationEventArgs> Pushed;
+
+        public event EventHandler<Events.PopupNavigationEventArgs> Popped;
 
         public IReadOnlyList<PopupPage> PopupStack
         {
@@ -80,6 +107,7 @@ namespace Rg.Plugins.Popup.Services
             page.Parent = Xamarin.Forms.Application.Current;
             Console.Out.WriteLine("popup: " + page.GetType().Name);
             page.SendAppearing();
+            Pushed?.Invoke(this, new Events.PopupNavigationEventArgs(page, animate));
             return Task.CompletedTask;
         }
 
@@ -98,6 +126,7 @@ namespace Rg.Plugins.Popup.Services
             page.SendDisappearing();
             page.Parent = null;
             Console.Out.WriteLine("popup closed: " + page.GetType().Name);
+            Popped?.Invoke(this, new Events.PopupNavigationEventArgs(page, animate));
             return Task.CompletedTask;
         }
     }
