@@ -27,6 +27,7 @@ namespace Android.App
         public Application()
         {
             s_current ??= this;
+            SynchronizationContext ??= System.Threading.SynchronizationContext.Current;
         }
 
         protected Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
@@ -36,7 +37,7 @@ namespace Android.App
         // The application context of the running app (set by the first Application made).
         public static Context Context => s_current;
 
-        // The main loop's context; the host sets it, posts go through it (inline when none is set).
+        // The main loop's context: the one current where the application was made, unless the host sets it.
         public static SynchronizationContext SynchronizationContext { get; set; }
 
         public virtual void OnCreate()
@@ -113,12 +114,18 @@ namespace Android.App
                 return;
             }
             PendingPermissionRequest = null;
-            foreach (var permission in request.Permissions)
+            var asked = request.Permissions.Where(PackageManager.NeedsAsking).ToArray();
+            foreach (var permission in asked)
             {
                 PackageManager.SetPermission(permission, granted);
             }
-            Console.Out.WriteLine($"permission: {(granted ? "granted" : "denied")} {string.Join(",", request.Permissions)} ({request.RequestCode})");
-            var results = request.Permissions.Select(p => granted ? Permission.Granted : Permission.Denied).ToArray();
+            Console.Out.WriteLine($"permission: {(granted ? "granted" : "denied")} {string.Join(",", asked)} ({request.RequestCode})");
+            DeliverPermissionsResult(request);
+        }
+
+        void DeliverPermissionsResult(PermissionRequest request)
+        {
+            var results = request.Permissions.Select(p => PackageManager.CheckPermission(p, PackageName)).ToArray();
             OnRequestPermissionsResult(request.RequestCode, request.Permissions, results);
         }
 
@@ -181,10 +188,18 @@ namespace Android.App
             ExecStartActivity(intent, requestCode);
         }
 
+        // Granted permissions and those the user refused for good are answered at once, as on Android.
         public void RequestPermissions(string[] permissions, int requestCode)
         {
-            Console.Out.WriteLine($"permission: request {string.Join(",", permissions)} ({requestCode})");
-            PendingPermissionRequest = new PermissionRequest(permissions, requestCode);
+            var request = new PermissionRequest(permissions, requestCode);
+            var asked = permissions.Where(PackageManager.NeedsAsking).ToArray();
+            if (asked.Length == 0)
+            {
+                Application.Post(() => DeliverPermissionsResult(request));
+                return;
+            }
+            Console.Out.WriteLine($"permission: request {string.Join(",", asked)} ({requestCode})");
+            PendingPermissionRequest = request;
         }
 
         public bool ShouldShowRequestPermissionRationale(string permission)

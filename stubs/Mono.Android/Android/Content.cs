@@ -546,6 +546,11 @@ namespace Android.Content.PM
             return !_granted.Contains(permission) && _denials.TryGetValue(permission, out var count) && count == 1;
         }
 
+        internal bool NeedsAsking(string permission)
+        {
+            return !_granted.Contains(permission) && (!_denials.TryGetValue(permission, out var count) || count < 2);
+        }
+
         static bool Matches(Android.App.IntentFilterAttribute filter, Intent intent)
         {
             if (intent.Action != null && !filter.Actions.Contains(intent.Action))
