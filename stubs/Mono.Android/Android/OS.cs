@@ -166,7 +166,7 @@ namespace Android.OS
     }
 
     // The shared storage of the device: a folder on the host (StorageRoot, settable by the host).
-    public static class Environment
+    public static partial class Environment
     {
         public const string DirectoryDownloads = "Download";
         public const string DirectoryPictures = "Pictures";
