@@ -298,8 +298,6 @@ namespace Android.App
 
         public Context Context { get; }
 
-        public bool IsShowing => s_showing.Contains(this);
-
         public virtual void Show()
         {
             s_showing.Add(this);
@@ -375,12 +373,6 @@ namespace Android.App
             }
 
             public AlertDialog Create() => _dialog;
-
-            public AlertDialog Show()
-            {
-                _dialog.Show();
-                return _dialog;
-            }
         }
     }
 

@@ -154,7 +154,6 @@ namespace Android.Content
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionGetContent = "android.intent.action.GET_CONTENT";
         public const string ActionChooser = "android.intent.action.CHOOSER";
-        public const string ActionSend = "android.intent.action.SEND";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
         public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
         public const string CategoryLauncher = "android.intent.category.LAUNCHER";
@@ -162,7 +161,6 @@ namespace Android.Content
         public const string ExtraIntent = "android.intent.extra.INTENT";
         public const string ExtraTitle = "android.intent.extra.TITLE";
         public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
-        public const string ExtraText = "android.intent.extra.TEXT";
         readonly List<string> _categories = new List<string>();
         Bundle _extras;
 
@@ -243,12 +241,6 @@ namespace Android.Content
             return this;
         }
 
-        public Intent SetFlags(ActivityFlags flags)
-        {
-            Flags = flags;
-            return this;
-        }
-
         public Intent AddFlags(ActivityFlags flags)
         {
             Flags |= flags;
@@ -264,15 +256,7 @@ namespace Android.Content
             return this;
         }
 
-        public bool HasCategory(string category) => _categories.Contains(category);
-
         public Intent PutExtra(string name, string value) => Put(name, value);
-
-        public Intent PutExtra(string name, int value) => Put(name, value);
-
-        public Intent PutExtra(string name, long value) => Put(name, value);
-
-        public Intent PutExtra(string name, bool value) => Put(name, value);
 
         public Intent PutExtra(string name, IParcelable value) => Put(name, value);
 
@@ -285,12 +269,6 @@ namespace Android.Content
         }
 
         public string GetStringExtra(string name) => _extras?.GetString(name);
-
-        public int GetIntExtra(string name, int defaultValue) => _extras != null && _extras.Get(name) is int value ? value : defaultValue;
-
-        public bool GetBooleanExtra(string name, bool defaultValue) => _extras != null && _extras.Get(name) is bool value ? value : defaultValue;
-
-        public bool HasExtra(string name) => _extras != null && _extras.ContainsKey(name);
 
         public ComponentName ResolveActivity(PackageManager pm)
         {
@@ -361,8 +339,6 @@ namespace Android.Content
         public void Put(string key, string value) => _values[key] = value;
 
         public void Put(string key, long value) => _values[key] = value;
-
-        public void Put(string key, int value) => _values[key] = value;
 
         public string GetAsString(string key) => _values.TryGetValue(key, out var value) ? value?.ToString() : null;
     }

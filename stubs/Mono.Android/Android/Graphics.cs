@@ -24,8 +24,6 @@ namespace Android.Graphics
 
         public int Height => Pixels.Height;
 
-        public bool IsRecycled => _bitmap == null;
-
         SKBitmap Pixels => _bitmap ?? throw new InvalidOperationException("Can't call on a recycled bitmap");
 
         public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter)
@@ -92,8 +90,6 @@ namespace Android.Graphics
 
         public static Bitmap DecodeFile(string pathName) => File.Exists(pathName) ? DecodeStream(File.OpenRead(pathName), null) : null;
 
-        public static Bitmap DecodeStream(Stream stream) => DecodeStream(stream, null);
-
         static Bitmap DecodeStream(Stream stream, Options opts)
         {
             using (stream)
@@ -148,10 +144,6 @@ namespace Android.Graphics
         public static Color Black => new Color(unchecked((int)0xFF000000));
 
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
-
-        public static Color Transparent => new Color(0);
-
-        public static Color Argb(int alpha, int red, int green, int blue) => new Color((alpha << 24) | (red << 16) | (green << 8) | blue);
 
         public int ToArgb() => _argb;
     }

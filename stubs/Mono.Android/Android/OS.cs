@@ -121,23 +121,11 @@ namespace Android.OS
         {
         }
 
-        public ICollection<string> KeySet() => _values.Keys;
-
         public int Size() => _values.Count;
-
-        public bool ContainsKey(string key) => _values.ContainsKey(key);
 
         public void PutString(string key, string value) => _values[key] = value;
 
         public string GetString(string key) => _values.TryGetValue(key, out var value) ? value as string : null;
-
-        public void PutInt(string key, int value) => _values[key] = value;
-
-        public int GetInt(string key) => _values.TryGetValue(key, out var value) && value is int i ? i : 0;
-
-        public void PutBoolean(string key, bool value) => _values[key] = value;
-
-        public bool GetBoolean(string key) => _values.TryGetValue(key, out var value) && value is bool b && b;
 
         public void PutByteArray(string key, byte[] value) => _values[key] = value;
 

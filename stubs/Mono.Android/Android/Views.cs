@@ -316,11 +316,6 @@ namespace Android.Widget
             Drawable = resId == 0 ? null : Resources.GetDrawable(resId);
         }
 
-        public void SetImageBitmap(Bitmap bm)
-        {
-            Drawable = new BitmapDrawable(Resources, bm);
-        }
-
         public void SetScaleType(ScaleType scaleType)
         {
             Scale = scaleType;
@@ -337,8 +332,6 @@ namespace Android.Widget
             public static ScaleType FitXy { get; } = new ScaleType("FIT_XY");
 
             public static ScaleType FitCenter { get; } = new ScaleType("FIT_CENTER");
-
-            public static ScaleType CenterCrop { get; } = new ScaleType("CENTER_CROP");
 
             public string Name { get; }
 
@@ -394,17 +387,13 @@ namespace Android.Util
     {
     }
 
-    // The screen of a generic phone-sized emulator (1080x1920, 420 dpi).
+    // The screen of a generic phone-sized emulator (1080x1920).
     [Register("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
     public partial class DisplayMetrics : Java.Lang.Object
     {
         public int WidthPixels { get; set; } = 1080;
 
         public int HeightPixels { get; set; } = 1920;
-
-        public float Density { get; set; } = 2.625f;
-
-        public int DensityDpi { get; set; } = 420;
     }
 
     // Logcat: written to standard error as "D/tag: message".
@@ -416,12 +405,6 @@ namespace Android.Util
         }
 
         public static int Debug(string tag, string msg) => Write("D", tag, msg);
-
-        public static int Info(string tag, string msg) => Write("I", tag, msg);
-
-        public static int Warn(string tag, string msg) => Write("W", tag, msg);
-
-        public static int Error(string tag, string msg) => Write("E", tag, msg);
 
         static int Write(string priority, string tag, string msg)
         {
@@ -474,6 +457,5 @@ namespace Android.Text
     [Register("android/text/TextUtils", DoNotGenerateAcw = true)]
     public partial class TextUtils : Java.Lang.Object
     {
-        public static bool IsEmpty(string str) => string.IsNullOrEmpty(str);
     }
 }
