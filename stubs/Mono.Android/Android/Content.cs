@@ -632,7 +632,7 @@ namespace Android.Content.Res
             var folder = Path.Combine(AppContext.BaseDirectory, "Resources");
             var path = field == null || !Directory.Exists(folder) ? null : Directory.GetDirectories(folder, type + "*")
                 .SelectMany(d => Directory.GetFiles(d, field.Name + ".*")).FirstOrDefault();
-            return path ?? throw new NotFoundException($"Resource ID #0x{id:x}");
+            return path ?? throw new NotFoundException($"Resource ID #0x{id:x}: no file Resources/{type}*/{field?.Name ?? "?"}.* beside the app");
         }
 
         public class NotFoundException : Java.Lang.RuntimeException
