@@ -6,14 +6,14 @@ namespace Xamarin.Forms.Platform.Android
 {
     public class FormsAppCompatActivity : AppCompatActivity
     {
-        Application _application;
+        Xamarin.Forms.Application _application;
         bool _started;
         bool _paused;
 
-        protected void LoadApplication(Application application)
+        protected void LoadApplication(Xamarin.Forms.Application application)
         {
             _application = application;
-            Application.SetCurrentApplication(application);
+            Xamarin.Forms.Application.SetCurrentApplication(application);
             FormsHost.Load(application, this);
         }
 

@@ -42,7 +42,7 @@ namespace Xamarin.Forms.Platform.Android
         // Shows the current top page (printing it when it changed) and renders what it holds.
         public static void Refresh()
         {
-            var root = _application?.NavigationProxy.ModalStack.LastOrDefault() ?? _application?.MainPage;
+            var root = Root();
             if (root == null)
             {
                 return;
@@ -73,7 +73,7 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         // Walks what the page shows and creates the registered renderer of each element once.
-        static void Render(Element element)
+        public static void Render(Element element)
         {
             if (element is VisualElement visual)
             {
@@ -90,21 +90,26 @@ namespace Xamarin.Forms.Platform.Android
                 var handlerType = Registrar.Registered.GetHandlerTypeForObject(element);
                 if (handlerType != null)
                 {
-                    var renderer = Activator.CreateInstance(handlerType, handlerType.GetConstructor(new[] { typeof(Context) }) != null ? new object[] { _context } : Array.Empty<object>());
-                    _renderers.Add(element, renderer);
-                    if (renderer is IVisualElementRenderer visualRenderer)
-                    {
-                        visualRenderer.SetElement((VisualElement)element);
-                    }
-                    else if (renderer is CellRenderer cellRenderer)
-                    {
-                        cellRenderer.GetCell((Cell)element, null, null, _context);
-                    }
+                    MainLoop.Run(() => CreateRenderer(element, handlerType));
                 }
             }
             foreach (var child in Children(element))
             {
                 Render(child);
+            }
+        }
+
+        static void CreateRenderer(Element element, Type handlerType)
+        {
+            var renderer = Activator.CreateInstance(handlerType, handlerType.GetConstructor(new[] { typeof(Context) }) != null ? new object[] { _context } : Array.Empty<object>());
+            _renderers.Add(element, renderer);
+            if (renderer is IVisualElementRenderer visualRenderer)
+            {
+                visualRenderer.SetElement((VisualElement)element);
+            }
+            else if (renderer is CellRenderer cellRenderer)
+            {
+                cellRenderer.GetCell((Cell)element, null, null, _context);
             }
         }
 
@@ -157,7 +162,7 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         // A shown dialog's buttons: a tap on one answers the dialog and closes it.
-        public static void AddChoices(IList<(string Text, Action Answer)> choices)
+        static void AddChoices(IList<(string Text, Action Answer)> choices)
         {
             var group = new List<(string, Action)>();
             foreach (var (text, answer) in choices)
@@ -171,20 +176,33 @@ namespace Xamarin.Forms.Platform.Android
             _choices.AddRange(group);
         }
 
-        // A host tap on a shown dialog button, button, toolbar item, list item or tappable text; false when nothing shows that text.
+        // A host tap on a button of a shown alert or action sheet.
+        public static bool TapChoice(string text)
+        {
+            var choice = _choices.LastOrDefault(x => Matches(x.Text, text));
+            choice.Answer?.Invoke();
+            return choice.Answer != null;
+        }
+
+        // A host tap on a shown button, toolbar item, list item or tappable text; false when nothing shows that text.
         public static bool Tap(string text)
         {
-            var choice = _choices.LastOrDefault(x => string.Equals(x.Text, text, StringComparison.OrdinalIgnoreCase));
-            if (choice.Answer != null)
-            {
-                choice.Answer();
-                return true;
-            }
-            var root = _application?.NavigationProxy.ModalStack.LastOrDefault() ?? _application?.MainPage;
+            var root = Root();
             return root != null && Tap(root, text);
         }
 
-        static bool Tap(Element element, string text)
+        static Page Root() => _application?.NavigationProxy.ModalStack.LastOrDefault() ?? _application?.MainPage;
+
+        // The renderers of what is shown now.
+        public static IEnumerable<object> ShownRenderers()
+        {
+            var root = Root();
+            return root == null ? Enumerable.Empty<object>() : Descendants(root).Select(x => _renderers.TryGetValue(x, out var renderer) ? renderer : null).Where(x => x != null).ToList();
+        }
+
+        static IEnumerable<Element> Descendants(Element element) => new[] { element }.Concat(Children(element).SelectMany(Descendants));
+
+        public static bool Tap(Element element, string text)
         {
             if (element is Page page)
             {

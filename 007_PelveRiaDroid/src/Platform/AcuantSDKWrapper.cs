@@ -425,7 +425,7 @@ namespace PelveRia.Droid.Platform
 
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    FinishedProcessing?.Invoke(AcuantCardType.DL, data);
+                    FinishedProcessing?.Invoke(AcuantCardType.AcuantCardTypeDriversLicenseCard, data);
                 });
             }
         }
