@@ -22,6 +22,7 @@ namespace AndroidHost
         Assembly _app;
         Application _application;
         bool _inExternalApp;
+        bool _loaderShown;
 
         Activity Current => _activities.LastOrDefault();
 
@@ -205,10 +206,22 @@ namespace AndroidHost
             activity.DispatchRequestPermissionsResult(granted);
         }
 
-        // The web view the shown page holds (the newest, when several do).
+        // The screen as only the host sees it: a spinning loader over the shown page appears or goes.
+        void ShowScreenChanges()
+        {
+            var loader = FormsHost.ShownRenderers().OfType<View>().SelectMany(Descendants)
+                .Any(v => v.Visibility == ViewStates.Visible && v.Background is Android.Graphics.Drawables.AnimationDrawable animation && animation.IsRunning);
+            if (loader != _loaderShown)
+            {
+                _loaderShown = loader;
+                Console.WriteLine(loader ? "loader: shown" : "loader: hidden");
+            }
+        }
+
+        // The app's web view (the newest, when several are held); the page in it runs while other pages show.
         Android.Webkit.WebView ShownWebView()
         {
-            return FormsHost.ShownRenderers().OfType<View>().SelectMany(Descendants).OfType<Android.Webkit.WebView>().LastOrDefault();
+            return FormsHost.Renderers().OfType<View>().SelectMany(Descendants).OfType<Android.Webkit.WebView>().LastOrDefault();
         }
 
         static IEnumerable<View> Descendants(View view)
@@ -232,7 +245,7 @@ namespace AndroidHost
             var webView = ShownWebView();
             if (webView == null)
             {
-                Console.WriteLine("host: no web view is shown");
+                Console.WriteLine("host: the app holds no web view");
                 return;
             }
             foreach (var bridge in webView.JavascriptInterfaces.Values)
@@ -255,7 +268,7 @@ namespace AndroidHost
             var webView = ShownWebView();
             if (webView == null)
             {
-                Console.WriteLine("host: no web view is shown");
+                Console.WriteLine("host: the app holds no web view");
                 return;
             }
             webView.PerformNavigation(url);

@@ -66,6 +66,7 @@ namespace AndroidHost
                 {
                     FormsHost.Render(popup);
                 }
+                ShowScreenChanges();
             });
             MainLoop.RunUntilIdle(50);
         }

@@ -200,6 +200,21 @@ namespace Xamarin.Forms.Platform.Android
             return root == null ? Enumerable.Empty<object>() : Descendants(root).Select(x => _renderers.TryGetValue(x, out var renderer) ? renderer : null).Where(x => x != null).ToList();
         }
 
+        // The renderers of every page the application holds (shown or under the shown one).
+        public static IEnumerable<object> Renderers()
+        {
+            return _renderers.Where(x => IsInApplication(x.Key)).Select(x => x.Value).ToList();
+        }
+
+        static bool IsInApplication(Element element)
+        {
+            while (element.Parent != null)
+            {
+                element = element.Parent;
+            }
+            return element == _application;
+        }
+
         static IEnumerable<Element> Descendants(Element element) => new[] { element }.Concat(Children(element).SelectMany(Descendants));
 
         public static bool Tap(Element element, string text)
