@@ -64,7 +64,7 @@ namespace Com.Stripe.Syvera {
 		
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.syvera']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -43,7 +43,7 @@ namespace Com.Stripe.Syvera.Log
 		/// Returns the Kotlin list of all levels. The trailing ! asserts the Java result is
 		/// non-null.
 		/// </summary>
-		public static global::Kotlin.Enums.IEnumEntries Entries {
+		public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 			[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 			get {
 				const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";

@@ -1,4 +1,5 @@
 using Android.Runtime;
+using Java.Interop;
 using System;
 using Com.Stripe.Syvera.External.Models;
 using Com.Stripe.Syvera.External.Callable;

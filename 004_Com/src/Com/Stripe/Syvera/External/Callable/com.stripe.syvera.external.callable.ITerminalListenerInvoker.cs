@@ -5,7 +5,7 @@ namespace Com.Stripe.Syvera.External.Callable {
 
 	/// <java-name>com/stripe/syvera/external/callable/TerminalListener</java-name>
 	[global::Android.Runtime.Register ("com/stripe/syvera/external/callable/TerminalListener", "", "Com.Stripe.Syvera.External.Callable.ITerminalListenerInvoker")]
-	public interface ITerminalListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	public partial interface ITerminalListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		
 		/// <java-name>onUnexpectedReaderDisconnect</java-name>

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Stripe.Syvera.External.Models {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.stripe.syvera.external.models']/interface[@name='CollectInputsResult']"
 	[Register ("com/stripe/syvera/external/models/CollectInputsResult", "", "Com.Stripe.Syvera.External.Models.ICollectInputsResultInvoker")]
-	public partial interface ICollectInputsResult : global::Java.Interop.IJavaPeerable {
+	public partial interface ICollectInputsResult : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		/// <summary>
 		/// Java objects implementing CollectInputsResult are wrapped by

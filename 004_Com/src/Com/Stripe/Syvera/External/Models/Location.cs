@@ -42,7 +42,7 @@ namespace Com.Stripe.Syvera.External.Models {
 		internal Location (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Location ()
+		public unsafe Location ()
 			: base (((global::System.IntPtr) 0), global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java object is already bound to this peer. Creating another

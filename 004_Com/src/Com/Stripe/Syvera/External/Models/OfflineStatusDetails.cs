@@ -121,7 +121,7 @@ namespace Com.Stripe.Syvera.External.Models {
 		/// OfflinePaymentAmountsByCurrency and NetworkStatus, in constructor order.
 		/// </summary>
 		[global::Android.Runtime.Register ("component1", "()I", "")]
-		public int Component1 ()
+		public unsafe int Component1 ()
 		{
 			const string __id = "component1.()I";
 			try {
@@ -132,7 +132,7 @@ namespace Com.Stripe.Syvera.External.Models {
 		}
 
 		[global::Android.Runtime.Register ("component2", "()Ljava/util/Map;", "")]
-		public global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Long?>? Component2 ()
+		public unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Long?>? Component2 ()
 		{
 			const string __id = "component2.()Ljava/util/Map;";
 			try {
@@ -143,7 +143,7 @@ namespace Com.Stripe.Syvera.External.Models {
 		}
 
 		[global::Android.Runtime.Register ("component3", "()Lcom/stripe/syvera/external/models/NetworkStatus;", "")]
-		public global::Com.Stripe.Syvera.External.Models.NetworkStatus Component3 ()
+		public unsafe global::Com.Stripe.Syvera.External.Models.NetworkStatus Component3 ()
 		{
 			const string __id = "component3.()Lcom/stripe/syvera/external/models/NetworkStatus;";
 			try {

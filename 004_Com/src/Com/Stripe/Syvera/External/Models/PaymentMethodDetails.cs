@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Syvera.External.Models
 {
@@ -58,7 +59,7 @@ namespace Com.Stripe.Syvera.External.Models
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.syvera.external.models']/class[@name='PaymentMethodDetails']/constructor[@name='PaymentMethodDetails' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public PaymentMethodDetails () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PaymentMethodDetails () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java object is already bound to this wrapper. Creating
 			// another would leave a second Java instance with no wrapper.
