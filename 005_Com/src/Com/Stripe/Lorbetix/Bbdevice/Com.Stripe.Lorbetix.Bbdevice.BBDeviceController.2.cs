@@ -408,7 +408,7 @@ namespace Com.Stripe.Lorbetix.Bbdevice
             /// This is the integer Java attaches to the constant, not its position in Values().
             /// Compare constants by reference or by name rather than assuming the two match.
             /// </summary>
-            public int Value {
+            public unsafe int Value {
                 [Register ("getValue", "()I", "")]
                 get {
                     // The lookup key is the method name, a dot, then its JNI signature. "()I"
@@ -538,7 +538,7 @@ namespace Com.Stripe.Lorbetix.Bbdevice
             /// <summary>
             /// The integer defined by the Java constant, read through getValue on each access.
             /// </summary>
-            public int Value {
+            public unsafe int Value {
                 [Register ("getValue", "()I", "")]
                 get {
                     const string __id = "getValue.()I";
