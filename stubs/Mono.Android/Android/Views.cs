@@ -38,7 +38,7 @@ namespace Android.Views
     }
 
     [Register("android/view/ViewParent", "", "")]
-    public interface IViewParent
+    public interface IViewParent : IJavaObject, Java.Interop.IJavaPeerable
     {
     }
 
@@ -280,6 +280,18 @@ namespace Android.Widget
         }
     }
 
+    [Register("android/widget/ListView", DoNotGenerateAcw = true)]
+    public partial class ListView : ViewGroup
+    {
+        protected ListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public ListView(Context context) : base(context)
+        {
+        }
+    }
+
     [Register("android/widget/ImageView", DoNotGenerateAcw = true)]
     public partial class ImageView : View
     {
@@ -378,7 +390,7 @@ namespace Android.Widget
 namespace Android.Util
 {
     [Register("android/util/AttributeSet", "", "")]
-    public interface IAttributeSet
+    public interface IAttributeSet : IJavaObject, Java.Interop.IJavaPeerable
     {
     }
 
@@ -451,7 +463,7 @@ namespace Android.Util
             }
             catch (FormatException)
             {
-                throw new ArgumentException("bad base-64");
+                throw new Java.Lang.IllegalArgumentException("bad base-64");
             }
         }
     }
