@@ -81,7 +81,7 @@ namespace Com.Stripe.Core.Hardware {
 		/// <java-name>
 		/// getEntries
 		/// </java-name>
-		public static global::Kotlin.Enums.IEnumEntries Entries {
+		public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 			// Each get calls the Java getEntries and wraps the returned Kotlin list.
 			[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 			get {
