@@ -3,8 +3,6 @@ using Java.Interop;
 using Java.Lang;
 using Java.Util;
 using Kotlin.Time;
-using Kotlinx.Coroutines;
-using Kotlinx.Coroutines.Flow;
 using System;
 using System.Runtime.CompilerServices;
 

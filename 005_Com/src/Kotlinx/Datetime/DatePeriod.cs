@@ -6,11 +6,7 @@ using Kotlin;
 using Kotlin.Jvm.Functions;
 using Kotlin.Jvm.Internal;
 using Kotlin.Reflect;
-using Kotlinx.Coroutines;
-using Kotlinx.Coroutines.Channels;
-using Kotlinx.Coroutines.Flow;
 using Kotlinx.Serialization;
-using Org.Json;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -139,7 +139,7 @@ namespace Kotlinx.Serialization {
 		/// back as a fresh local reference owned by the returned wrapper.
 		/// </summary>
 		public unsafe global::System.Collections.Generic.IList<string>? MissingFields {
-			[Android.Runtime.RegisterAttribute ("getMissingFields", "()Ljava/util/List;", "")]
+			[global::Android.Runtime.RegisterAttribute ("getMissingFields", "()Ljava/util/List;", "")]
 			get { return global::Android.Runtime.JavaList<string>.FromJniHandle (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getMissingFields.()Ljava/util/List;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 		}
 	}

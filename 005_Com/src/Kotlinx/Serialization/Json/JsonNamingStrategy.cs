@@ -68,7 +68,7 @@ namespace Kotlinx.Serialization.Json
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='kotlinx.serialization.json']/interface[@name='JsonNamingStrategy']"
-	[Android.Runtime.Register("kotlinx/serialization/json/JsonNamingStrategy", DoNotGenerateAcw = true)]
+	[global::Android.Runtime.Register("kotlinx/serialization/json/JsonNamingStrategy", DoNotGenerateAcw = true)]
 	public abstract class JsonNamingStrategy : global::Java.Lang.Object
 	{
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("kotlinx/serialization/json/JsonNamingStrategy", typeof(JsonNamingStrategy));

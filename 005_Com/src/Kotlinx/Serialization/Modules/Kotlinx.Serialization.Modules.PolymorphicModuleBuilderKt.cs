@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Kotlinx.Serialization.Modules {
 	/// <summary>

@@ -112,7 +112,6 @@ namespace Com.Stripe.Jvmcore.Logging
 
 	}
 
-	[global::Android.Runtime.Register ("com/stripe/jvmcore/logging/StructuredEventLoggerInitializer", DoNotGenerateAcw=true)]
 	internal partial class IStructuredEventLoggerInitializerInvoker {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/jvmcore/logging/StructuredEventLoggerInitializer", typeof (IStructuredEventLoggerInitializerInvoker));

@@ -131,7 +131,6 @@ namespace Com.Stripe.Jvmcore.Logging
 
 	}
 
-	[global::Android.Runtime.Register ("com/stripe/jvmcore/logging/StructuredEventLogger", DoNotGenerateAcw=true)]
 	internal partial class IStructuredEventLoggerInvoker {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/jvmcore/logging/StructuredEventLogger", typeof (IStructuredEventLoggerInvoker));

@@ -10,7 +10,6 @@ using Kotlin.Jvm.Internal;
 using IJavaObject = Android.Runtime.IJavaObject;
 
 namespace Com.Stripe.Jvmcore.Loggingmodels {
-	[global::Android.Runtime.RegisterAttribute ("com/stripe/jvmcore/loggingmodels/Outcome$TerminalError", DoNotGenerateAcw=true)]
 	public abstract partial class OutcomeTerminalError : global::Java.Lang.Object, global::Com.Stripe.Jvmcore.Loggingmodels.IOutcomeFailure {
 
 		[global::Android.Runtime.Register ("com/stripe/jvmcore/loggingmodels/Outcome$TerminalError$CustomerConsentRequired", DoNotGenerateAcw = true)]

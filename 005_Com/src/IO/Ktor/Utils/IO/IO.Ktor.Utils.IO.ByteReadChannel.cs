@@ -1,9 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Org.Json;
-using Org.Xml.Sax;
-using Org.Xmlpull.V1;
 
 
 namespace IO.Ktor.Utils.IO {
@@ -14,7 +11,7 @@ namespace IO.Ktor.Utils.IO {
 		internal ByteReadChannel () {}
 
 
-		[global::Android.Runtime.Register ("Companion", IsInterfaceDefaultMethod=false)]
+		[global::Android.Runtime.Register ("Companion")]
 
 		public static global::IO.Ktor.Utils.IO.ByteReadChannelCompanion Companion {
 

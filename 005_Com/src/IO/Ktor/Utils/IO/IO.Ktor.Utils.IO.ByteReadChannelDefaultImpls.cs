@@ -1,9 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Org.Json;
-using Org.Xml.Sax;
-using Org.Xmlpull.V1;
 
 
 namespace IO.Ktor.Utils.IO {

@@ -8,7 +8,7 @@ namespace Com.Stripe.Jvmcore.Hardware.Status
 	/// DoNotGenerateAcw is true because the Java class already exists and this type only wraps
 	/// instances of it. Sealed keeps managed code from subclassing it.
 	/// </summary>
-	[global::Android.Runtime.Register (Name="com/stripe/jvmcore/hardware/status/ReaderInputOptions", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/stripe/jvmcore/hardware/status/ReaderInputOptions", DoNotGenerateAcw=true)]
 	public sealed class ReaderInputOptions : global::Java.Lang.Object
 	{
 		/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Jvmcore.Terminal.Crpc {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.jvmcore.terminal.crpc']/class[@name='EmulatedIpReaderResolutionStrategy']"

@@ -2,16 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace IO.Ktor.Client.Plugins.Api {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='io.ktor.client.plugins.api']/interface[@name='ClientHook']"
-	[Register ("io/ktor/client/plugins/api/ClientHook", "", "IO.Ktor.Client.Plugins.Api.IClientHookInvoker")]
-	public interface IClientHook : global::Java.Lang.IObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.ktor.client.plugins.api']/interface[@name='ClientHook']/method[@name='install' and count(parameter)=2 and parameter[1][@type='io.ktor.client.HttpClient'] and parameter[2][@type='java.lang.Object']]"
-		[Register ("install", "(Lio/ktor/client/HttpClient;Ljava/lang/Object;)V", "GetInstall_Lio_ktor_client_HttpClient_Ljava_lang_Object_Handler:IO.Ktor.Client.Plugins.Api.IClientHookInvoker, SyveRa.InternalCommon")]
-		void Install (global::IO.Ktor.Client.HttpClient client, global::Java.Lang.Object handler);
-
-	}
-
 	/// <summary>
 	/// Wraps Java objects that implement ClientHook but have no managed class. IClientHook's
 	/// Register attribute names this type as its invoker.

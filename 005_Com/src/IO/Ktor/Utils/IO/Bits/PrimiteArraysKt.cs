@@ -27,7 +27,6 @@ namespace IO.Ktor.Utils.IO.Bits {
 		/// </summary>
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("io/ktor/utils/io/bits/PrimiteArraysKt", typeof (PrimiteArraysKt));
 		public override JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members; }
 		}
@@ -37,7 +36,6 @@ namespace IO.Ktor.Utils.IO.Bits {
 		/// call goes through the Java class.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
@@ -47,7 +45,6 @@ namespace IO.Ktor.Utils.IO.Bits {
 		/// step.
 		/// </summary>
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			get { return _members.ManagedPeerType; }
 		}

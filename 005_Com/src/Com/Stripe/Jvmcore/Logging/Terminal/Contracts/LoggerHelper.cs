@@ -1,31 +1,8 @@
 using Android.Runtime;
 using Com.Stripe.Jvmcore.Loggingmodels;
-using Kotlin.Collections;
 
 namespace Com.Stripe.Jvmcore.Logging.Terminal.Contracts
 {
-    /// <summary>
-    /// Managed view of the Java logger-helper contract. Each Register string must match the Java
-    /// method name and JNI signature exactly. Its third part must name a static handler method and
-    /// a type that exist below, or a managed implementation cannot be bound when Java calls into
-    /// it.
-    /// </summary>
-    public interface ILoggerHelper : IJavaObject
-    {
-        /// <summary>
-        /// Typed as Java.Lang.Object although the Java getter returns an ApplicationTrace, so
-        /// callers must cast the result themselves.
-        /// </summary>
-        public Java.Lang.Object FlushTrace { [Register("getFlushTrace", "()Lcom/stripe/jvmcore/loggingmodels/ApplicationTrace;", "GetGetFlushTraceHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILoggerHelperInvoker, SyveRa.InternalCommon")] get; }
-        public Java.Lang.Object FlushTraceResult { [Register("getFlushTraceResult", "()Lcom/stripe/jvmcore/loggingmodels/ApplicationTraceResult;", "GetGetFlushTraceResultHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILoggerHelperInvoker, SyveRa.InternalCommon")] get; }
-        public Java.Lang.Object InterruptedTraceResult { [Register("getInterruptedTraceResult", "()Lcom/stripe/jvmcore/loggingmodels/ApplicationTraceResult;", "GetGetInterruptedTraceResultHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILoggerHelperInvoker, SyveRa.InternalCommon")] get; }
-        /// <summary>
-        /// The argument goes to Java as a java.lang.String. The result is an ApplicationTraceResult
-        /// typed as Java.Lang.Object.
-        /// </summary>
-        [Register("duplicateTraceResult", "(Ljava/lang/String;)Lcom/stripe/jvmcore/loggingmodels/ApplicationTraceResult;", "GetDuplicateTraceResult_Ljava_lang_String_Handler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILoggerHelperInvoker, SyveRa.InternalCommon")] Java.Lang.Object DuplicateTraceResult(string id);
-    }
-
     /// <summary>
     /// DoNotGenerateAcw keeps a Java class from being emitted for this type. It only wraps objects
     /// that already exist in Java.

@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Java.Interop;
 using System;
-using Javax.Inject;
 
 namespace Com.Stripe.Jvmcore.Logging.Terminal.Log {
 

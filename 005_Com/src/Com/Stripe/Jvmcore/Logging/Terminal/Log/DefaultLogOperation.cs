@@ -5,7 +5,6 @@ using Com.Stripe.Jvmcore.Loggingmodels;
 using System.Collections.Generic;
 using Kotlin.Jvm.Internal;
 using Com.Stripe.Jvmcore.Logging.Terminal.Contracts;
-using Javax.Inject;
 
 namespace Com.Stripe.Jvmcore.Logging.Terminal.Log {
 

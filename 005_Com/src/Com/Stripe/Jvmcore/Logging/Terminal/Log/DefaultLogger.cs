@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Java.Interop;
 using System;
-using Javax.Inject;
 using Com.Stripe.Jvmcore.Logging.Terminal.Contracts;
 using Com.Stripe.Jvmcore.Logwriter;
 using Com.Stripe.Jvmcore.Time;

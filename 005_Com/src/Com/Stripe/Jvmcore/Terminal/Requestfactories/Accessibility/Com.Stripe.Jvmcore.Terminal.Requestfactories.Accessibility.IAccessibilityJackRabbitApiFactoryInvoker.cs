@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Stripe.Jvmcore.Terminal.Requestfactories.Accessibility {
 	[global::Android.Runtime.Register ("com/stripe/jvmcore/terminal/requestfactories/accessibility/AccessibilityJackRabbitApiFactory", DoNotGenerateAcw=true)]

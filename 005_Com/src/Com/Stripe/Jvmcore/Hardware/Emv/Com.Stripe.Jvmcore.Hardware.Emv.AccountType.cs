@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Stripe.Jvmcore.Hardware.Emv
+{
+    // Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.jvmcore.hardware.emv']/class[@name='AccountType']"
+    [Register("com/stripe/jvmcore/hardware/emv/AccountType", DoNotGenerateAcw = true)]
+    public sealed partial class AccountType : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/stripe/jvmcore/hardware/emv/AccountType", typeof(AccountType));
+        internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+        protected override Type ThresholdType => _members.ManagedPeerType;
+        internal AccountType(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}

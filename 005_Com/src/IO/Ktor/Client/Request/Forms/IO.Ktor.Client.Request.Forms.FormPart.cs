@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Ktor.Client.Request.Forms
+{
+    // Metadata.xml XPath class reference: path="/api/package[@name='io.ktor.client.request.forms']/class[@name='FormPart']"
+    [Register("io/ktor/client/request/forms/FormPart", DoNotGenerateAcw = true)]
+    public sealed partial class FormPart : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("io/ktor/client/request/forms/FormPart", typeof(FormPart));
+        internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+        protected override Type ThresholdType => _members.ManagedPeerType;
+        internal FormPart(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Ktor.Utils.IO.Pool
+{
+    // Metadata.xml XPath class reference: path="/api/package[@name='io.ktor.utils.io.pool']/class[@name='DefaultPool']"
+    [Register("io/ktor/utils/io/pool/DefaultPool", DoNotGenerateAcw = true)]
+    public abstract partial class DefaultPool : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("io/ktor/utils/io/pool/DefaultPool", typeof(DefaultPool));
+        internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+        protected override Type ThresholdType => _members.ManagedPeerType;
+        protected DefaultPool(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register("produceInstance", "()Ljava/lang/Object;", "GetProduceInstanceHandler")]
+        protected abstract Java.Lang.Object ProduceInstance();
+    }
+}

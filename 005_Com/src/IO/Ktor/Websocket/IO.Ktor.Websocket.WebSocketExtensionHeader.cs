@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Ktor.Websocket
+{
+    // Metadata.xml XPath class reference: path="/api/package[@name='io.ktor.websocket']/class[@name='WebSocketExtensionHeader']"
+    [Register("io/ktor/websocket/WebSocketExtensionHeader", DoNotGenerateAcw = true)]
+    public sealed partial class WebSocketExtensionHeader : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("io/ktor/websocket/WebSocketExtensionHeader", typeof(WebSocketExtensionHeader));
+        internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+        protected override Type ThresholdType => _members.ManagedPeerType;
+        internal WebSocketExtensionHeader(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Kotlinx.Datetime
+{
+    // Metadata.xml XPath class reference: path="/api/package[@name='kotlinx.datetime']/class[@name='Instant']"
+    [Register("kotlinx/datetime/Instant", DoNotGenerateAcw = true)]
+    public sealed partial class Instant : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("kotlinx/datetime/Instant", typeof(Instant));
+        internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+        public override JniPeerMembers JniPeerMembers => _members;
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+        protected override Type ThresholdType => _members.ManagedPeerType;
+        internal Instant(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
