@@ -8,6 +8,10 @@ namespace Xamarin.KotlinX.Coroutines
     [Register("kotlinx/coroutines/CoroutineScope", "", "Xamarin.KotlinX.Coroutines.ICoroutineScopeInvoker")]
     public partial interface ICoroutineScope : IJavaObject, IJavaPeerable
     {
+        Kotlin.Coroutines.ICoroutineContext CoroutineContext
+        {
+            [Register("getCoroutineContext", "()Lkotlin/coroutines/CoroutineContext;", "GetGetCoroutineContextHandler:Xamarin.KotlinX.Coroutines.ICoroutineScopeInvoker, Xamarin.KotlinX.Coroutines.Core.Jvm")] get;
+        }
     }
 
     [Register("kotlinx/coroutines/CoroutineScope", DoNotGenerateAcw = true)]
@@ -19,6 +23,32 @@ namespace Xamarin.KotlinX.Coroutines
         protected override IntPtr ThresholdClass => java_class_ref;
         protected override Type ThresholdType => _members.ManagedPeerType;
         public ICoroutineScopeInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        static Delegate cb_getCoroutineContext;
+#pragma warning disable 0169
+        static Delegate GetGetCoroutineContextHandler()
+        {
+            if (cb_getCoroutineContext == null)
+                cb_getCoroutineContext = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr>)n_GetCoroutineContext);
+            return cb_getCoroutineContext;
+        }
+
+        static IntPtr n_GetCoroutineContext(IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = Java.Lang.Object.GetObject<ICoroutineScope>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(__this.CoroutineContext);
+        }
+#pragma warning restore 0169
+
+        public unsafe Kotlin.Coroutines.ICoroutineContext CoroutineContext
+        {
+            get
+            {
+                const string __id = "getCoroutineContext.()Lkotlin/coroutines/CoroutineContext;";
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
+                return Java.Lang.Object.GetObject<Kotlin.Coroutines.ICoroutineContext>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+        }
     }
 
     [Register("kotlinx/coroutines/Job", "", "Xamarin.KotlinX.Coroutines.IJobInvoker")]

@@ -8,7 +8,7 @@ namespace Kotlinx.Datetime {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='kotlinx.datetime']/class[@name='LocalDate']"
 	[global::Android.Runtime.Register ("kotlinx/datetime/LocalDate", DoNotGenerateAcw=true)]
-	public sealed class LocalDate : global::Java.Lang.Object, global::Java.Lang.IComparable {
+	public unsafe sealed class LocalDate : global::Java.Lang.Object, global::Java.Lang.IComparable {
 		internal static  new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -39,7 +39,7 @@ namespace IO.Ktor.Http {
 		/// </summary>
 		internal IllegalHeaderNameException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		static readonly Java.Interop.JniPeerMembers _members = new Java.Interop.XAPeerMembers ("io/ktor/http/IllegalHeaderNameException", typeof (IllegalHeaderNameException));
+		static readonly Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("io/ktor/http/IllegalHeaderNameException", typeof (IllegalHeaderNameException));
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.ktor.http']/class[@name='IllegalHeaderNameException']/constructor[@name='IllegalHeaderNameException' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
 		[Register (".ctor", "(Ljava/lang/String;I)V", "")]

@@ -131,7 +131,7 @@ namespace Kotlinx.Serialization.Encoding {
 					id_getSerializersModule = JNIEnv.GetMethodID (class_ref, "getSerializersModule", "()Lkotlinx/serialization/modules/SerializersModule;");
 				// The returned object is a fresh local reference, and TransferLocalRef hands it to
 				// the managed wrapper. That avoids leaking a reference on every property read.
-				return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Modules.SerializersModule> (JNIEnv.CallObjectMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_getSerializersModule), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Modules.SerializersModule> (JNIEnv.CallObjectMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_getSerializersModule), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace Kotlinx.Serialization.Encoding {
 			__args [1] = new JValue (collectionSize);
 			// The CompositeEncoder returned from Java arrives as a local reference, and
 			// TransferLocalRef hands it to the new managed wrapper.
-			return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Encoding.ICompositeEncoder> (JNIEnv.CallObjectMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_beginCollection_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Encoding.ICompositeEncoder> (JNIEnv.CallObjectMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_beginCollection_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_beginStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_;
@@ -208,7 +208,7 @@ namespace Kotlinx.Serialization.Encoding {
 			__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 			// Ownership of the returned CompositeEncoder reference moves to the managed wrapper,
 			// just as in BeginCollection.
-			return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Encoding.ICompositeEncoder> (JNIEnv.CallObjectMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_beginStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Encoding.ICompositeEncoder> (JNIEnv.CallObjectMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_beginStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_encodeBoolean_Z;
@@ -238,7 +238,7 @@ namespace Kotlinx.Serialization.Encoding {
 				id_encodeBoolean_Z = JNIEnv.GetMethodID (class_ref, "encodeBoolean", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeBoolean_Z, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeBoolean_Z, __args);
 		}
 
 		static Delegate cb_encodeByte_B;
@@ -271,7 +271,7 @@ namespace Kotlinx.Serialization.Encoding {
 				id_encodeByte_B = JNIEnv.GetMethodID (class_ref, "encodeByte", "(B)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeByte_B, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeByte_B, __args);
 		}
 
 		static Delegate cb_encodeChar_C;
@@ -301,7 +301,7 @@ namespace Kotlinx.Serialization.Encoding {
 				id_encodeChar_C = JNIEnv.GetMethodID (class_ref, "encodeChar", "(C)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeChar_C, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeChar_C, __args);
 		}
 
 		static Delegate cb_encodeDouble_D;
@@ -331,7 +331,7 @@ namespace Kotlinx.Serialization.Encoding {
 				id_encodeDouble_D = JNIEnv.GetMethodID (class_ref, "encodeDouble", "(D)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeDouble_D, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeDouble_D, __args);
 		}
 
 		static Delegate cb_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I;
@@ -367,7 +367,7 @@ namespace Kotlinx.Serialization.Encoding {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (enumDescriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) enumDescriptor).Handle);
 			__args [1] = new JValue (index);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
 		}
 
 		static Delegate cb_encodeFloat_F;
@@ -396,7 +396,7 @@ namespace Kotlinx.Serialization.Encoding {
 				id_encodeFloat_F = JNIEnv.GetMethodID (class_ref, "encodeFloat", "(F)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeFloat_F, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeFloat_F, __args);
 		}
 
 		static Delegate cb_encodeInline_Lkotlinx_serialization_descriptors_SerialDescriptor_;
@@ -433,7 +433,7 @@ namespace Kotlinx.Serialization.Encoding {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 			// Ownership of the returned Encoder reference moves to the managed wrapper.
-			return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Encoding.IEncoder> (JNIEnv.CallObjectMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeInline_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Encoding.IEncoder> (JNIEnv.CallObjectMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeInline_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_encodeInt_I;
@@ -462,7 +462,7 @@ namespace Kotlinx.Serialization.Encoding {
 				id_encodeInt_I = JNIEnv.GetMethodID (class_ref, "encodeInt", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeInt_I, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeInt_I, __args);
 		}
 
 		static Delegate cb_encodeLong_J;
@@ -492,7 +492,7 @@ namespace Kotlinx.Serialization.Encoding {
 				id_encodeLong_J = JNIEnv.GetMethodID (class_ref, "encodeLong", "(J)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeLong_J, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeLong_J, __args);
 		}
 
 		static Delegate cb_encodeNotNullMark;
@@ -524,7 +524,7 @@ namespace Kotlinx.Serialization.Encoding {
 		{
 			if (id_encodeNotNullMark == IntPtr.Zero)
 				id_encodeNotNullMark = JNIEnv.GetMethodID (class_ref, "encodeNotNullMark", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeNotNullMark);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeNotNullMark);
 		}
 
 		static Delegate cb_encodeNull;
@@ -551,7 +551,7 @@ namespace Kotlinx.Serialization.Encoding {
 		{
 			if (id_encodeNull == IntPtr.Zero)
 				id_encodeNull = JNIEnv.GetMethodID (class_ref, "encodeNull", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeNull);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeNull);
 		}
 
 		static Delegate cb_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_;
@@ -594,7 +594,7 @@ namespace Kotlinx.Serialization.Encoding {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
 			__args [1] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
 			// The value's local reference is released only after the Java call returns, because
 			// Java may read it for the whole duration of the call.
 			JNIEnv.DeleteLocalRef (native_value);
@@ -636,7 +636,7 @@ namespace Kotlinx.Serialization.Encoding {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
 			__args [1] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
 			JNIEnv.DeleteLocalRef (native_value);
 		}
 
@@ -666,7 +666,7 @@ namespace Kotlinx.Serialization.Encoding {
 				id_encodeShort_S = JNIEnv.GetMethodID (class_ref, "encodeShort", "(S)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeShort_S, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeShort_S, __args);
 		}
 
 		static Delegate cb_encodeString_Ljava_lang_String_;
@@ -703,7 +703,7 @@ namespace Kotlinx.Serialization.Encoding {
 			IntPtr native_value = JNIEnv.NewString (value);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).Handle, id_encodeString_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Interop.IJavaPeerable) (this)).PeerReference.Handle, id_encodeString_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_value);
 		}
 	}

@@ -12,7 +12,7 @@ namespace IO.Ktor.Client.Call {
 	/// ICoroutineScope contract is met by the CoroutineContext property.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/ktor/client/call/HttpClientCall", DoNotGenerateAcw=true)]
-	public class HttpClientCall : global::Java.Lang.Object, global::Xamarin.KotlinX.Coroutines.ICoroutineScope {
+	public unsafe class HttpClientCall : global::Java.Lang.Object, global::Xamarin.KotlinX.Coroutines.ICoroutineScope {
 		/// <summary>
 		/// Resolves the Java class by this exact name and caches method IDs under the
 		/// "name.signature" keys used below. A mismatch in any key shows up only at run time, when

@@ -12,7 +12,7 @@ namespace IO.Ktor.Client.Call {
 	/// plumbing for overrides.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/ktor/client/call/ReceivePipelineException", DoNotGenerateAcw=true)]
-	public sealed class ReceivePipelineException : global::Java.Lang.IllegalStateException {
+	public unsafe sealed class ReceivePipelineException : global::Java.Lang.IllegalStateException {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/ktor/client/call/ReceivePipelineException", typeof (ReceivePipelineException));
 
 		internal static IntPtr class_ref {

@@ -6,7 +6,7 @@ namespace IO.Ktor.Client.Engine {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.ktor.client.engine']/class[@name='ClientEngineClosedException']"
 	[global::Android.Runtime.Register ("io/ktor/client/engine/ClientEngineClosedException", DoNotGenerateAcw=true)]
-	public sealed partial class ClientEngineClosedException : global::Java.Lang.IllegalStateException {
+	public unsafe sealed partial class ClientEngineClosedException : global::Java.Lang.IllegalStateException {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

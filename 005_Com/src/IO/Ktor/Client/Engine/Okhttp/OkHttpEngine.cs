@@ -63,9 +63,9 @@ namespace IO.Ktor.Client.Engine.Okhttp {
 				// SetHandle must run before FinishCreateInstance, because the Java constructor
 				// runs on the bound handle.
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lio/ktor/client/engine/okhttp/OkHttpConfig;)V", this, new JniArgumentValue[] {
-					new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle),
-				});
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((config == null) ? IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				_members.InstanceMethods.FinishCreateInstance ("(Lio/ktor/client/engine/okhttp/OkHttpConfig;)V", this, __args);
 			} finally {
 				// Keeps config's wrapper alive while JNI still uses its raw handle.
 				GC.KeepAlive (config);

@@ -71,9 +71,9 @@ namespace IO.Ktor.Client.Engine.Okhttp {
 				// Java constructor on this peer. TransferLocalRef hands the local reference to the
 				// wrapper.
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lio/ktor/websocket/Frame;)V", this, new JniArgumentValue[] {
-					new JniArgumentValue ((frame == null) ? IntPtr.Zero : ((global::Java.Lang.Object) frame).Handle),
-				});
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((frame == null) ? IntPtr.Zero : ((global::Java.Lang.Object) frame).Handle);
+				_members.InstanceMethods.FinishCreateInstance ("(Lio/ktor/websocket/Frame;)V", this, __args);
 			} finally {
 				// Keeps frame's wrapper reachable until the JNI calls that use its raw handle have
 				// returned.

@@ -5,7 +5,7 @@ namespace IO.Ktor.Client.Plugins.Api {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.ktor.client.plugins.api']/interface[@name='ClientPlugin']"
 	[Register ("io/ktor/client/plugins/api/ClientPlugin", "", "IO.Ktor.Client.Plugins.Api.IClientPluginInvoker")]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"PluginConfig"})]
-	public interface IClientPlugin : global::Java.Lang.IObject, global::IO.Ktor.Client.Plugins.Api.IHttpClientPlugin {
+	public interface IClientPlugin : global::Java.Lang.IObject, global::IO.Ktor.Client.Plugins.IHttpClientPlugin {
 	}
 
 	/// <summary>
@@ -132,7 +132,7 @@ namespace IO.Ktor.Client.Plugins.Api {
 			global::IO.Ktor.Client.Plugins.Api.IClientPlugin __this = global::Java.Lang.Object.GetObject<global::IO.Ktor.Client.Plugins.Api.IClientPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? plugin = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_plugin, JniHandleOwnership.DoNotTransfer);
 			global::IO.Ktor.Client.HttpClient? scope = global::Java.Lang.Object.GetObject<global::IO.Ktor.Client.HttpClient> (native_scope, JniHandleOwnership.DoNotTransfer);
-			((global::IO.Ktor.Client.Plugins.Api.IHttpClientPlugin)__this).Install (plugin!, scope!);
+			((global::IO.Ktor.Client.Plugins.IHttpClientPlugin)__this).Install (plugin!, scope!);
 		}
 #pragma warning restore 0169
 
