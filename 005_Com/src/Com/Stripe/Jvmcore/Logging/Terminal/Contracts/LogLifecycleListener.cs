@@ -5,15 +5,6 @@ using Java.Interop;
 namespace Com.Stripe.Jvmcore.Logging.Terminal.Contracts
 {
     /// <summary>
-    /// Java shutdown-listener contract. OnShutDown carries no arguments and returns nothing.
-    /// </summary>
-    public interface ILogLifecycleListener : IJavaObject
-    {
-        [Register("onShutDown", "()V", "GetOnShutDownHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILogLifecycleListenerInvoker, SyveRa.InternalCommon")]
-        void OnShutDown();
-    }
-
-    /// <summary>
     /// Wraps listener objects created in Java. No Java class is emitted for it.
     /// </summary>
     [global::Android.Runtime.Register("com/stripe/jvmcore/logging/terminal/contracts/LogLifecycleListener", DoNotGenerateAcw = true)]
