@@ -6,30 +6,6 @@ using Java.Util.Concurrent;
 namespace Com.Stripe.Jvmcore.Logging.Terminal.Contracts
 {
     /// <summary>
-    /// Managed view of the Java timed log-operation contract. Each Register signature must stay in
-    /// step with its Java method. J in a signature marks a Java long, mapped to a C# long.
-    /// </summary>
-    public interface ILogOperation : Android.Runtime.IJavaObject
-    {
-        public System.Collections.Generic.IList<Com.Stripe.Jvmcore.Loggingmodels.LogPoint> LogPoints { [Android.Runtime.Register("getLogPoints", "()Ljava/util/List;", "GetGetLogPointsHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILogOperationInvoker, SyveRa.InternalCommon")] get; }
-        public long StartTimeMs { [Android.Runtime.Register("getStartTimeMs", "()J", "GetGetStartTimeMsHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILogOperationInvoker, SyveRa.InternalCommon")] get; }
-
-        /// <summary>
-        /// Parameter order must match the JNI signature: message, throwable, level, then the time
-        /// as a long.
-        /// </summary>
-        [Android.Runtime.Register("log", "(Ljava/lang/String;Ljava/lang/Throwable;Lcom/stripe/jvmcore/loggingmodels/LogLevel;J)V", "GetLog_Ljava_lang_String_Ljava_lang_Throwable_Lcom_stripe_jvmcore_loggingmodels_LogLevel_JHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILogOperationInvoker, SyveRa.InternalCommon")]
-        void Log(string message, Java.Lang.Throwable throwable, Com.Stripe.Jvmcore.Loggingmodels.LogLevel level, long currentTimeMillis);
-
-        /// <summary>
-        /// The Java method is named "new". Its result is a LogOperation typed as Java.Lang.Object,
-        /// so callers cast it.
-        /// </summary>
-        [Android.Runtime.Register("new", "(J)Lcom/stripe/jvmcore/logging/terminal/contracts/LogOperation;", "GetNew_JHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILogOperationInvoker, SyveRa.InternalCommon")]
-        Java.Lang.Object New(long startTimeMs);
-    }
-
-    /// <summary>
     /// Wraps Java instances only. No Java class is emitted for this type.
     /// </summary>
     [global::Android.Runtime.Register("com/stripe/jvmcore/logging/terminal/contracts/LogOperation", DoNotGenerateAcw = true)]
