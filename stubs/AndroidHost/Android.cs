@@ -63,7 +63,7 @@ namespace AndroidHost
             {
                 return activities.FirstOrDefault(t => t.FullName == intent.Component.ClassName);
             }
-            if (intent.Action == Intent.ActionMain && intent.HasCategory(Intent.CategoryLauncher))
+            if (intent.Action == Intent.ActionMain && intent.Categories?.Contains(Intent.CategoryLauncher) == true)
             {
                 return activities.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>().MainLauncher);
             }
