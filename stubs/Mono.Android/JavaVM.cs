@@ -46,11 +46,12 @@ namespace Android.Runtime
 
         // ---- registration API for Java-side stand-ins ----
 
-        public static void RegisterClass (string name, string superName = "java/lang/Object", params string[] interfaces)
+        /// <summary>Declares a Java class (superName null: the bound super, else java/lang/Object) and the interfaces it implements.</summary>
+        public static void RegisterClass (string name, string superName = null, params string[] interfaces)
         {
             lock (gate) {
                 var c = Class (name);
-                c.Super = superName;
+                c.Super = superName ?? c.Super;
                 c.Interfaces.AddRange (interfaces);
             }
         }

@@ -3,15 +3,6 @@ using Android.Runtime;
 namespace Com.Stripe.Jvmcore.Logging.Terminal.Contracts
 {
     /// <summary>
-    /// Managed view of the Java log-initializer contract. The handler name in Register must match
-    /// GetInitializeHandler and the invoker type below.
-    /// </summary>
-    public interface ILogInitializer : IJavaObject
-    {
-        [Register("initialize", "()V", "GetInitializeHandler:Com.Stripe.Jvmcore.Logging.Terminal.Contracts.ILogInitializerInvoker, SyveRa.InternalCommon")] void Initialize();
-    }
-
-    /// <summary>
     /// Wraps Java instances only, so no Java class is emitted for it.
     /// </summary>
     [global::Android.Runtime.Register("com/stripe/jvmcore/logging/terminal/contracts/LogInitializer", DoNotGenerateAcw = true)]
