@@ -284,15 +284,16 @@ namespace Android.Runtime
 
         internal static string SuperOf (string className) => Class (className).Super;
 
-        internal static bool IsAssignable (string className, string target)
+        internal static bool IsAssignable (string className, string target, HashSet<string> seen = null)
         {
             if (target == "java/lang/Object" || className == target)
                 return true;
-            for (var c = className; c != null; c = Class (c).Super) {
+            seen ??= new HashSet<string> ();
+            for (var c = className; c != null && seen.Add (c); c = Class (c).Super) {
                 if (c == target)
                     return true;
-                foreach (var i in Class (c).Interfaces)
-                    if (i == target || IsAssignable (i, target))
+                foreach (var i in Class (c).Interfaces.ToArray ())
+                    if (i == target || IsAssignable (i, target, seen))
                         return true;
             }
             return false;
