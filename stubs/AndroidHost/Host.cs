@@ -38,6 +38,9 @@ namespace AndroidHost
 
         public int Run(TextReader events, string launchUri)
         {
+            // the Java libraries the app carries (their Java side is a stand-in)
+            JavaSide.DeviceNameLibrary.Register();
+            JavaSide.CardReaderSdk.Register();
             MainLoop.Enter();
             Step(() => Launch(launchUri));
             string line;
