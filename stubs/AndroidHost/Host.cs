@@ -31,9 +31,12 @@ namespace AndroidHost
             using var process = Process.Start(start);
             process.StandardInput.Write(events ?? string.Empty);
             process.StandardInput.Close();
-            var output = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-            return output.Split('\n').Select(x => x.TrimEnd('\r')).Where(x => x.Length > 0).ToList();
+            var output = process.StandardOutput.ReadToEndAsync();
+            if (!process.WaitForExit(120000))
+            {
+                process.Kill(true);
+            }
+            return output.Result.Split('\n').Select(x => x.TrimEnd('\r')).Where(x => x.Length > 0).ToList();
         }
 
         public int Run(TextReader events, string launchUri)
