@@ -274,6 +274,43 @@ namespace AndroidHost
             webView.PerformNavigation(url);
         }
 
+        // The user taps the page's file input: the web view asks its chrome client for files, the page gets what it hands back.
+        void ChooseFile(string acceptTypes)
+        {
+            var webView = ShownWebView();
+            if (webView?.WebChromeClient == null)
+            {
+                Console.WriteLine("host: the app holds no web view with a chrome client");
+                return;
+            }
+            var types = string.IsNullOrEmpty(acceptTypes) ? new string[0] : acceptTypes.Split(',');
+            if (!webView.WebChromeClient.OnShowFileChooser(webView, new PageFileCallback(), new PageFileChooserParams(types)))
+            {
+                Console.WriteLine("page: file input gets nothing");
+            }
+        }
+
+        sealed class PageFileCallback : Java.Lang.Object, Android.Webkit.IValueCallback
+        {
+            public void OnReceiveValue(Java.Lang.Object value)
+            {
+                var files = value?.ToString();
+                Console.WriteLine($"page: file input gets {(string.IsNullOrEmpty(files) ? "nothing" : files)}");
+            }
+        }
+
+        sealed class PageFileChooserParams : Android.Webkit.WebChromeClient.FileChooserParams
+        {
+            readonly string[] _acceptTypes;
+
+            public PageFileChooserParams(string[] acceptTypes)
+            {
+                _acceptTypes = acceptTypes;
+            }
+
+            public override string[] GetAcceptTypes() => _acceptTypes;
+        }
+
         // A dialog's button: Acr.UserDialogs' dialogs and Android's own, then the buttons of a shown popup.
         bool TapDialog(string text)
         {

@@ -106,6 +106,9 @@ namespace AndroidHost
                 case "camera":
                     SetCameraImage(rest);
                     break;
+                case "file":
+                    ChooseFile(rest);
+                    break;
                 case "resume":
                     ResumeApp();
                     break;
