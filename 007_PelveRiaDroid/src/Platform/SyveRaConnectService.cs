@@ -16,6 +16,7 @@ using Com.Stripe.Syvera.External.Models;
 using Xamarin.Forms;
 using Log = Com.Stripe.Syvera.Log;
 using ConnectionConfiguration = Com.Stripe.Syvera.External.Models.ConnectionConfiguration;
+using Location = Com.Stripe.Syvera.External.Models.Location;
 
 [assembly: Xamarin.Forms.Dependency(typeof(PelveRia.Droid.Platform.SyveRaConnectService))]
 

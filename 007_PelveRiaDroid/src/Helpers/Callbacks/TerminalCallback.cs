@@ -12,7 +12,7 @@ namespace PelveRia.Droid.Helpers.Callbacks
     {
         private readonly Action<TerminalException> _errorCallback;
         private readonly Action _successCallback;
-        public TerminalCallback(Action<TerminalException> errorCallback, Action successCallback)
+        public TerminalCallback(Action<TerminalException> errorCallback = null, Action successCallback = null)
         {
             _errorCallback = errorCallback;
             _successCallback = successCallback;
