@@ -207,7 +207,7 @@ namespace PelveRia.Droid.Platform
                     await fileOutputStream.WriteAsync(pdfAsBytes);
                     await fileOutputStream.FlushAsync();
 
-                    DownloadManager manager = (DownloadManager)MainActivity.Instance.GetSystemService(Context.DownloadService);
+                    Android.App.DownloadManager manager = (Android.App.DownloadManager)MainActivity.Instance.GetSystemService(Context.DownloadService);
                     // Registers the file with DownloadManager so it shows in the system Downloads
                     // list; the true argument lets the media scanner index it.
                     manager.AddCompletedDownload(pdfFile.Name, pdfFile.Name, true, "application/pdf", pdfFile.AbsolutePath, pdfFile.Length(), false);
