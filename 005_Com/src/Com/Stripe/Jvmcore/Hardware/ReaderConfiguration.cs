@@ -6,7 +6,7 @@ namespace Com.Stripe.Jvmcore.Hardware
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.jvmcore.hardware']/class[@name='ReaderConfiguration']"
 	[global::Android.Runtime.Register("com/stripe/jvmcore/hardware/ReaderConfiguration", DoNotGenerateAcw = true)]
-	public sealed class ReaderConfiguration : global::Java.Lang.Object
+	public unsafe sealed class ReaderConfiguration : global::Java.Lang.Object
 	{
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.jvmcore.hardware']/class[@name='ReaderConfiguration']/constructor[@name='ReaderConfiguration' and count(parameter)=8 and parameter[1][@type='java.util.EnumSet'] and parameter[2][@type='com.stripe.jvmcore.currency.Amount'] and parameter[3][@type='com.stripe.jvmcore.hardware.ReaderConfiguration.TransactionType'] and parameter[4][@type='com.stripe.jvmcore.hardware.emv.TransactionType'] and parameter[5][@type='com.stripe.jvmcore.hardware.ReaderConfiguration.QuickChipOption'] and parameter[6][@type='java.lang.String'] and parameter[7][@type='com.stripe.jvmcore.hardware.ReaderConfiguration.DomesticDebitPriority'] and parameter[8][@type='com.stripe.jvmcore.hardware.ReaderConfiguration.ContactlessOnlinePinOption']]"

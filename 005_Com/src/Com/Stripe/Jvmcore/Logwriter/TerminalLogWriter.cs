@@ -12,7 +12,7 @@ namespace Com.Stripe.Jvmcore.Logwriter
 	/// already exist at runtime.
 	/// </summary>
 	[Register ("com/stripe/jvmcore/logwriter/TerminalLogWriter", DoNotGenerateAcw = true)]
-	public sealed class TerminalLogWriter : Java.Lang.Object, ILogLevelAwareWriter, ILogWriter
+	public unsafe sealed class TerminalLogWriter : Java.Lang.Object, ILogLevelAwareWriter, ILogWriter
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/jvmcore/logwriter/TerminalLogWriter", typeof (TerminalLogWriter));
 

@@ -56,7 +56,7 @@ namespace Com.Stripe.Jvmcore.Batchdispatcher.Collectors
             {
                 // A non-zero handle means the Java object already exists and this peer is only
                 // being attached to it, so a second Java instance must not be created.
-                if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+                if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != global::System.IntPtr.Zero)
                     return;
 
                 try {
@@ -154,7 +154,7 @@ namespace Com.Stripe.Jvmcore.Batchdispatcher.Collectors
             [global::Android.Runtime.Register (".ctor", "()V", "")]
             public unsafe Configuration () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
-                if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+                if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != global::System.IntPtr.Zero)
                     return;
 
                 var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
@@ -210,7 +210,7 @@ namespace Com.Stripe.Jvmcore.Batchdispatcher.Collectors
                 [global::Android.Runtime.RegisterAttribute (".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
                 public unsafe Companion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
                 {
-                    if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+                    if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != global::System.IntPtr.Zero)
                         return;
 
                     try {
@@ -416,7 +416,7 @@ namespace Com.Stripe.Jvmcore.Batchdispatcher.Collectors
         // Java.Lang.Object in both methods.
         [global::Android.Runtime.Register ("com/stripe/jvmcore/batchdispatcher/collectors/QueueFileCollector$Serializer", "", "Com.Stripe.Jvmcore.Batchdispatcher.Collectors.QueueFileCollector/ISerializerInvoker")]
         [global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-        public interface ISerializer : global::Java.Interop.IJavaPeerable
+        public interface ISerializer : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
         {
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.jvmcore.batchdispatcher.collectors']/class[@name='QueueFileCollector.Serializer']/method[@name='fromBytes' and count(parameter)=1 and parameter[1][@type='byte[]']]"
@@ -467,7 +467,7 @@ namespace Com.Stripe.Jvmcore.Batchdispatcher.Collectors
         {
             // As in the Configuration constructor, an existing handle means the Java object is
             // already built.
-            if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+            if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != global::System.IntPtr.Zero)
                 return;
 
             try {
