@@ -19,6 +19,19 @@ namespace Java.Interop
 
 namespace Java.Lang
 {
+    public partial class Object
+    {
+        public Class Class => GetObject<Class> (JNIEnv.GetObjectClass (Handle), JniHandleOwnership.TransferLocalRef);
+
+        public static implicit operator Object (Object[] value)
+            => value == null ? null : new Object (JNIEnv.NewArray (value), JniHandleOwnership.TransferLocalRef);
+    }
+
+    public sealed partial class Class
+    {
+        public override string ToString () => "class " + Name;
+    }
+
     public partial class Throwable
     {
         public virtual string LocalizedMessage => Message;
