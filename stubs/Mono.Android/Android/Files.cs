@@ -1,5 +1,5 @@
 // Stand-in for the file paths of Mono.Android (app and shared storage under Android.OS.Environment.StorageRoot) and
-// AndroidX FileProvider: waits for Java.IO.File(string) and File.AbsolutePath in the Java stand-in.
+// AndroidX FileProvider.
 using System.IO;
 using Android.Content;
 
