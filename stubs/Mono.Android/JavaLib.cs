@@ -14,10 +14,48 @@ namespace Java.IO
         protected IOException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
     }
 
+    /// <summary>A java.io.File: its Java-side value is the path; the queries go to the host file system.</summary>
     [Register ("java/io/File", DoNotGenerateAcw = true)]
     public partial class File : Java.Lang.Object
     {
         protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+        public File (string pathname) : base (JavaVM.NewValue ("java/io/File", pathname), JniHandleOwnership.TransferLocalRef) { }
+        public File (File parent, string child) : this (System.IO.Path.Combine (parent.Path, child)) { }
+        public File (string parent, string child) : this (System.IO.Path.Combine (parent, child)) { }
+
+        public string Path => (string) JavaVM.ValueOf (Handle);
+        public string AbsolutePath => System.IO.Path.GetFullPath (Path);
+        public string Name => System.IO.Path.GetFileName (Path);
+        public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);
+        public long Length () => System.IO.File.Exists (Path) ? new System.IO.FileInfo (Path).Length : 0;
+        public bool Mkdirs () => !System.IO.Directory.Exists (Path) && System.IO.Directory.CreateDirectory (Path).Exists;
+
+        public static File CreateTempFile (string prefix, string suffix, File directory)
+        {
+            var dir = directory?.Path ?? System.IO.Path.GetTempPath ();
+            System.IO.Directory.CreateDirectory (dir);
+            for (var i = 0; ; i++) {
+                var path = System.IO.Path.Combine (dir, prefix + Environment.TickCount64.ToString () + i + (suffix ?? ".tmp"));
+                if (System.IO.File.Exists (path))
+                    continue;
+                System.IO.File.WriteAllBytes (path, new byte [0]);
+                return new File (path);
+            }
+        }
+    }
+
+    /// <summary>A java.io.FileOutputStream: its Java-side value is the host file stream it writes.</summary>
+    [Register ("java/io/FileOutputStream", DoNotGenerateAcw = true)]
+    public partial class FileOutputStream : OutputStream
+    {
+        protected FileOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+        public FileOutputStream (File file, bool append)
+            : base (JavaVM.NewValue ("java/io/FileOutputStream", new System.IO.FileStream (file.Path, append ? System.IO.FileMode.Append : System.IO.FileMode.Create)), JniHandleOwnership.TransferLocalRef) { }
+
+        System.IO.Stream Stream => (System.IO.Stream) JavaVM.ValueOf (Handle);
+        public System.Threading.Tasks.Task WriteAsync (byte[] buffer) => Stream.WriteAsync (buffer, 0, buffer.Length);
+        public System.Threading.Tasks.Task FlushAsync () => Stream.FlushAsync ();
+        public void Close () => Stream.Dispose ();
     }
 
     [Register ("java/io/Writer", DoNotGenerateAcw = true)]
