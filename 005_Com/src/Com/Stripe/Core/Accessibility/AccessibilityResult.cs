@@ -179,7 +179,7 @@ namespace Com.Stripe.Core.Accessibility {
         /// Kotlin's list of all constants in declaration order. It is exposed as the Kotlin
         /// interface rather than as a managed array.
         /// </summary>
-        public static global::Kotlin.Enums.IEnumEntries Entries {
+        public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
             [global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Kotlin.Enums.IEnumEntries> (_members.StaticMethods.InvokeObjectMethod ("getEntries.()Lkotlin/enums/EnumEntries;", null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;

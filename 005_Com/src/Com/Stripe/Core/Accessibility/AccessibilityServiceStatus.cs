@@ -85,7 +85,7 @@ namespace Com.Stripe.Core.Accessibility {
         /// <summary>
         /// All five states as a Kotlin list, in declaration order.
         /// </summary>
-        public static global::Kotlin.Enums.IEnumEntries Entries {
+        public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
             [global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Kotlin.Enums.IEnumEntries> (_members.StaticMethods.InvokeObjectMethod ("getEntries.()Lkotlin/enums/EnumEntries;", null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;

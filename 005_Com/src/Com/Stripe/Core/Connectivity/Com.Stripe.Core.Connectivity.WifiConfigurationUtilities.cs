@@ -385,7 +385,7 @@ namespace Com.Stripe.Core.Connectivity {
 			/// <summary>
 			/// Entries is the Kotlin view of the same constants that Values returns.
 			/// </summary>
-			public static global::Kotlin.Enums.IEnumEntries Entries {
+			public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 				[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 				get {
 					const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";

@@ -81,7 +81,7 @@ namespace Com.Stripe.Core.Connectivity
         /// <java-name>
         /// getEntries
         /// </java-name>
-        public static global::Kotlin.Enums.IEnumEntries Entries {
+        public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
             [global::Android.Runtime.Register("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
             get {
                 return global::Java.Lang.Object.GetObject<global::Kotlin.Enums.IEnumEntries>(_members.StaticMethods.InvokeObjectMethod("getEntries.()Lkotlin/enums/EnumEntries;", null).Handle, JniHandleOwnership.TransferLocalRef);

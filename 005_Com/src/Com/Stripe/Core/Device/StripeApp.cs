@@ -42,7 +42,7 @@ namespace Com.Stripe.Core.Device
 		/// Reads the Kotlin EnumEntries list of all constants through the static getEntries method
 		/// on each access.
 		/// </summary>
-		public static global::Kotlin.Enums.IEnumEntries Entries {
+		public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.core.device']/class[@name='StripeApp']/method[@name='getEntries' and count(parameter)=0]"
 			[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 			get {

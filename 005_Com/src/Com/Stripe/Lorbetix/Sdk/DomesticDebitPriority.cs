@@ -135,7 +135,7 @@ namespace Com.Stripe.Lorbetix.Sdk {
             }
 
         }
-        public static global::Kotlin.Enums.IEnumEntries? Entries {
+        public static unsafe global::Kotlin.Enums.IEnumEntries? Entries {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.lorbetix.sdk']/class[@name='DomesticDebitPriority']/method[@name='getEntries' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
             get {

@@ -59,8 +59,7 @@ public sealed class OnlineAuthRequestModel : Java.Lang.Object {
         // leak even when the Java constructor throws.
         var native_onlineAuthRequest = JNIEnv.NewString (onlineAuthRequest);
         try {
-            JniArgumentValue* __jnienv;
-            __jnienv = stackalloc JniArgumentValue [1];
+            JniArgumentValue* __jnienv = stackalloc JniArgumentValue [1];
             __jnienv [0] = new JniArgumentValue (native_onlineAuthRequest);
             // Allocate first, then bind the handle to this peer, then run the Java constructor.
             // Finish needs the handle already set on this peer.
