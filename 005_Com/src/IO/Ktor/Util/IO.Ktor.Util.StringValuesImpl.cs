@@ -6,7 +6,7 @@ namespace IO.Ktor.Util
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='io.ktor.util']/class[@name='StringValuesImpl']"
     [Register("io/ktor/util/StringValuesImpl", DoNotGenerateAcw = true)]
-    public partial class StringValuesImpl : Java.Lang.Object
+    public partial class StringValuesImpl : Java.Lang.Object, IO.Ktor.Util.IStringValues
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("io/ktor/util/StringValuesImpl", typeof(StringValuesImpl));
         internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
@@ -14,5 +14,108 @@ namespace IO.Ktor.Util
         protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
         protected override Type ThresholdType => _members.ManagedPeerType;
         protected StringValuesImpl(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public virtual unsafe bool CaseInsensitiveName
+        {
+            [Register("getCaseInsensitiveName", "()Z", "")]
+            get { return _members.InstanceMethods.InvokeVirtualBooleanMethod("getCaseInsensitiveName.()Z", this, null); }
+        }
+
+        public virtual unsafe bool IsEmpty
+        {
+            [Register("isEmpty", "()Z", "")]
+            get { return _members.InstanceMethods.InvokeVirtualBooleanMethod("isEmpty.()Z", this, null); }
+        }
+
+        [Register("contains", "(Ljava/lang/String;)Z", "")]
+        public virtual unsafe bool Contains(string name)
+        {
+            IntPtr native_name = JNIEnv.NewString(name);
+            try
+            {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_name);
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod("contains.(Ljava/lang/String;)Z", this, __args);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_name);
+            }
+        }
+
+        [Register("contains", "(Ljava/lang/String;Ljava/lang/String;)Z", "")]
+        public virtual unsafe bool Contains(string name, string value)
+        {
+            IntPtr native_name = JNIEnv.NewString(name);
+            IntPtr native_value = JNIEnv.NewString(value);
+            try
+            {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_name);
+                __args[1] = new JniArgumentValue(native_value);
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod("contains.(Ljava/lang/String;Ljava/lang/String;)Z", this, __args);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_name);
+                JNIEnv.DeleteLocalRef(native_value);
+            }
+        }
+
+        [Register("entries", "()Ljava/util/Set;", "")]
+        public virtual unsafe System.Collections.Generic.ICollection<Java.Util.IMapEntry> Entries()
+        {
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("entries.()Ljava/util/Set;", this, null);
+            return JavaSet<Java.Util.IMapEntry>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
+        [Register("forEach", "(Lkotlin/jvm/functions/Function2;)V", "")]
+        public virtual unsafe void ForEach(Kotlin.Jvm.Functions.IFunction2 body)
+        {
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue(body == null ? IntPtr.Zero : ((Java.Lang.Object)body).Handle);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("forEach.(Lkotlin/jvm/functions/Function2;)V", this, __args);
+        }
+
+        [Register("get", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+        public virtual unsafe string Get(string name)
+        {
+            IntPtr native_name = JNIEnv.NewString(name);
+            try
+            {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_name);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("get.(Ljava/lang/String;)Ljava/lang/String;", this, __args);
+                return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_name);
+            }
+        }
+
+        [Register("getAll", "(Ljava/lang/String;)Ljava/util/List;", "")]
+        public virtual unsafe System.Collections.Generic.IList<string> GetAll(string name)
+        {
+            IntPtr native_name = JNIEnv.NewString(name);
+            try
+            {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_name);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("getAll.(Ljava/lang/String;)Ljava/util/List;", this, __args);
+                return JavaList<string>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_name);
+            }
+        }
+
+        [Register("names", "()Ljava/util/Set;", "")]
+        public virtual unsafe System.Collections.Generic.ICollection<string> Names()
+        {
+            var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("names.()Ljava/util/Set;", this, null);
+            return JavaSet<string>.FromJniHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        }
     }
 }
