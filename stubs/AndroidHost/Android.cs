@@ -294,7 +294,9 @@ namespace AndroidHost
         {
             public void OnReceiveValue(Java.Lang.Object value)
             {
-                var files = value?.ToString();
+                var files = value != null && value.Class.Name.StartsWith("[")
+                    ? string.Join(" ", Android.Runtime.JNIEnv.GetArray<Java.Lang.Object>(value.Handle).Select(x => x?.ToString()))
+                    : value?.ToString();
                 Console.WriteLine($"page: file input gets {(string.IsNullOrEmpty(files) ? "nothing" : files)}");
             }
         }
