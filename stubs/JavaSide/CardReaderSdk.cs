@@ -24,7 +24,7 @@ namespace JavaSide
         const string TokenCallback = Sdk + "stand-in/ConnectionTokenCallback";
 
         /// <summary>How long a presented card takes to be read; a cancel before then cancels the collect.</summary>
-        public static int CardReadMilliseconds = 200;
+        public static int CardReadMilliseconds = 1000;
 
         static readonly object _gate = new object();
         static JsonElement _service;
@@ -45,7 +45,7 @@ namespace JavaSide
                 JavaVM.RegisterMethod("java/lang/Throwable", n, "()" + S, (self, a) => JavaVM.GetField(self, "detailMessage"));
             Getters(M + "Reader", ("getSerialNumber", "serialNumber", S), ("getSoftwareVersion", "softwareVersion", S),
                 ("getId", "id", S), ("getLabel", "label", S), ("getDeviceType", "deviceType", "L" + M + "DeviceType;"),
-                ("getLocation", "location", "L" + M + "Location;"));
+                ("getLocation", "location", "L" + M + "Location;"), ("getBatteryLevel", "batteryLevel", "Ljava/lang/Float;"));
             Getters(M + "Location", ("getId", "id", S), ("getDisplayName", "displayName", S));
             Getters(M + "SetupIntent", ("getId", "id", S), ("getLatestAttempt", "latestAttempt", "L" + M + "SetupAttempt;"),
                 ("getPaymentMethodId", "paymentMethodId", S));
@@ -195,6 +195,7 @@ namespace JavaSide
                 var h = JavaVM.NewValue(M + "Reader", null);
                 JavaVM.SetField(h, "serialNumber", JavaVM.NewString(r.GetProperty("serialNumber").GetString()));
                 JavaVM.SetField(h, "softwareVersion", JavaVM.NewString(r.GetProperty("softwareVersion").GetString()));
+                JavaVM.SetField(h, "batteryLevel", JavaVM.NewValue("java/lang/Float", r.GetProperty("batteryLevel").GetSingle()));
                 JavaVM.SetField(h, "deviceType", Constant(M + "DeviceType", r.GetProperty("deviceType").GetString()));
                 var location = r.GetProperty("locationId");
                 JavaVM.SetField(h, "location", location.ValueKind == JsonValueKind.String ? Location(location.GetString()) : IntPtr.Zero);
