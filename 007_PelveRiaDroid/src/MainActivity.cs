@@ -203,16 +203,15 @@ namespace PelveRia.Droid
                     CheckRequestPermissionsResult(grantResults, Android.Manifest.Permission.AccessFineLocation);
                     break;
             }
-
-            Callback = null;
-            ErrorMessage = string.Empty;
         }
         // Reusable method to check the Android Device Permission
         private void CheckRequestPermissionsResult(Permission[] grantResults, string permission)
         {
             if (grantResults.All(x => x == Permission.Granted))
             {
-                Callback?.Invoke();
+                var callback = Callback;
+                Callback = null;
+                callback?.Invoke();
             } else if (!ActivityCompat.ShouldShowRequestPermissionRationale(this, permission))
             {
                 Toast.MakeText(this, ErrorMessage, ToastLength.Long).Show();               
