@@ -1,9 +1,11 @@
 // Stand-in for Plugin.Media: the camera is a device. A photo is the image file the host names
-// (CrossMedia.NextPhotoPath, from the host event "camera <file>"); an empty name cancels the camera.
+// (CrossMedia.NextPhotoPath, from the host event "camera <file>"); an empty name cancels the camera. The photo is saved
+// as the plugin saves it: scaled by PhotoSize (Small 25%, Medium 50%, Large 75%, Full as taken), JPEG at CompressionQuality.
 using System;
 using System.IO;
 using System.Threading.Tasks;
 using Plugin.Media.Abstractions;
+using SkiaSharp;
 
 namespace Plugin.Media.Abstractions
 {
@@ -124,7 +126,7 @@ namespace Plugin.Media
         }
 
         /// <summary>
-        /// Copies the host's image to the folder and name the options give, as the camera app saves a photo.
+        /// Saves the host's image to the folder and name the options give, scaled and compressed as the options ask.
         /// </summary>
         public async Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options)
         {
@@ -137,7 +139,18 @@ namespace Plugin.Media
             var folder = Path.Combine(Path.GetTempPath(), "Pictures", options.Directory ?? string.Empty);
             Directory.CreateDirectory(folder);
             var target = Path.Combine(folder, string.IsNullOrEmpty(options.Name) ? Path.GetFileName(source) : options.Name);
-            File.Copy(source, target, true);
+            using (var photo = SKBitmap.Decode(source) ?? throw new IOException("No image in " + source))
+            {
+                float scale = options.PhotoSize == PhotoSize.Small ? 0.25f : options.PhotoSize == PhotoSize.Medium ? 0.5f
+                    : options.PhotoSize == PhotoSize.Large ? 0.75f : 1f;
+                var info = new SKImageInfo(Math.Max(1, (int)(photo.Width * scale)), Math.Max(1, (int)(photo.Height * scale)));
+                using (var scaled = photo.Resize(info, new SKSamplingOptions(SKFilterMode.Linear)))
+                using (var file = File.Create(target))
+                {
+                    scaled.Encode(file, SKEncodedImageFormat.Jpeg, options.CompressionQuality);
+                }
+                Console.Out.WriteLine($"camera: photo {target} {info.Width}x{info.Height} quality {options.CompressionQuality}");
+            }
             return new MediaFile(target);
         }
     }
