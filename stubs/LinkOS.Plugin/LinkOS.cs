@@ -1,6 +1,6 @@
 // Stand-in for the LinkOS.Plugin and Zebra.Sdk.Comm printer libraries. The printer is a device: discovery finds the
-// printers the host lists (BluetoothDiscoverer.PrinterAddresses); a connection writes what it is sent to a file under
-// the system temp folder and prints "file: <path>" when it closes.
+// printers the host lists as in range (BluetoothDiscoverer.PrinterAddresses); a connection opens only to a printer in
+// range, writes what it is sent to a file under the system temp folder and prints "file: <path>" when it closes.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -188,6 +188,10 @@ namespace Zebra.Sdk.Comm
 
         public void Open()
         {
+            if (!LinkOS.Plugin.BluetoothDiscoverer.PrinterAddresses.Contains(_address))
+            {
+                throw new IOException("Could not connect to device: " + _address);
+            }
             var folder = Path.Combine(Path.GetTempPath(), "zebra");
             Directory.CreateDirectory(folder);
             _path = Path.Combine(folder, $"{_address.Replace(':', '-')}_{DateTime.Now:yyyyMMddHHmmss}_{Interlocked.Increment(ref _jobs)}.prn");
