@@ -144,7 +144,7 @@ namespace Com.Stripe.Lorbetix.Sdk {
             }
         }
 
-        public int Value {
+        public unsafe int Value {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.lorbetix.sdk']/class[@name='DomesticDebitPriority']/method[@name='getValue' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getValue", "()I", "")]
             get {

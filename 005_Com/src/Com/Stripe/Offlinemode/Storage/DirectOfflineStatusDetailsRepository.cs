@@ -77,7 +77,7 @@ namespace Com.Stripe.Offlinemode.Storage {
 			}
 		}
 
-		public global::Kotlin.Coroutines.ICoroutineContext CoroutineContext {
+		public unsafe global::Kotlin.Coroutines.ICoroutineContext CoroutineContext {
 			[Register ("getCoroutineContext", "()Lkotlin/coroutines/CoroutineContext;", "")]
 			get {
 				const string __id = "getCoroutineContext.()Lkotlin/coroutines/CoroutineContext;";
@@ -92,7 +92,7 @@ namespace Com.Stripe.Offlinemode.Storage {
 		/// The flow object lives on the Java side. Each read of this property crosses JNI again, so
 		/// read it once and hold on to it.
 		/// </summary>
-		public global::Xamarin.KotlinX.Coroutines.Flow.IStateFlow OfflineStatusDetailsStateFlow {
+		public unsafe global::Xamarin.KotlinX.Coroutines.Flow.IStateFlow OfflineStatusDetailsStateFlow {
 			[Register ("getOfflineStatusDetailsStateFlow", "()Lkotlinx/coroutines/flow/StateFlow;", "")]
 			get {
 				const string __id = "getOfflineStatusDetailsStateFlow.()Lkotlinx/coroutines/flow/StateFlow;";

@@ -58,8 +58,7 @@ public sealed class PanEntryModel : ManualEntryModel {
         // already hold.
         var native_unmaskedDigits = JNIEnv.NewString (unmaskedDigits);
         try {
-            JniArgumentValue* __jnienv;
-            __jnienv = stackalloc JniArgumentValue [5];
+            JniArgumentValue* __jnienv = stackalloc JniArgumentValue [5];
             // A null amount goes across as a zero handle, which Java receives as null.
             __jnienv [0] = new JniArgumentValue ((amount == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) amount).Handle);
             __jnienv [1] = new JniArgumentValue (native_unmaskedDigits);

@@ -53,7 +53,7 @@ namespace Com.Stripe.Core.Hardware.Reactive.Dagger
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.core.hardware.reactive.dagger']/class[@name='ReaderStatusModule']/constructor[@name='ReaderStatusModule' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ReaderStatusModule () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ReaderStatusModule () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the Java side created the object first and is now
 			// activating this managed peer. Creating another Java instance here would leave two
@@ -154,7 +154,7 @@ namespace Com.Stripe.Core.Hardware.Reactive.Dagger
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.stripe.core.hardware.reactive.dagger']/class[@name='ReaderStatusModule.Bindings']/constructor[@name='ReaderStatusModule.Bindings' and count(parameter)=0]"
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Bindings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Bindings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
