@@ -331,6 +331,19 @@ namespace AndroidHost
             return popup != null && FormsHost.Tap(popup, text);
         }
 
+        // "printer <address> <name> [off]": a label printer paired with the phone; one not switched off is in range.
+        void PairPrinter(string args)
+        {
+            var parts = args.Split(' ');
+            var off = parts.Length > 2 && parts[parts.Length - 1] == "off";
+            var name = string.Join(" ", parts.Skip(1).Take(parts.Length - (off ? 2 : 1)));
+            Android.Bluetooth.BluetoothAdapter.Pair(name, parts[0], Android.Bluetooth.MajorDeviceClass.Imaging);
+            if (!off)
+            {
+                LinkOS.Plugin.BluetoothDiscoverer.PrinterAddresses.Add(parts[0]);
+            }
+        }
+
         // What the camera sees next: a scanner that is open reads it, else the next photo is this image.
         void SetCameraImage(string path)
         {

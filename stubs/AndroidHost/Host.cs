@@ -106,6 +106,9 @@ namespace AndroidHost
                         Console.WriteLine($"host: nothing shown reads \"{rest}\"");
                     }
                     break;
+                case "printer":
+                    PairPrinter(rest);
+                    break;
                 case "camera":
                     SetCameraImage(rest);
                     break;

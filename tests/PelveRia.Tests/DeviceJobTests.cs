@@ -79,6 +79,16 @@ namespace PelveRia.Tests
         }
 
         [Fact]
+        public void ZebraPrint_PrintsTheTextToThePrinterPickedFromTheSheet()
+        {
+            var lines = AndroidHost.Host.RunProcess("printer AC:3F:A4:10:20:30 ZQ520 Front\nprinter AC:3F:A4:10:20:31 ZQ520 Back off\njs menuAction " + Menu()
+                + "\njs zebraPrint {\"text\":\"Order 1042|Total 10.00\",\"isImage\":false,\"imagebase64\":\"\"}\ntap ZQ520 Front\n");
+
+            var file = lines.Single(l => l.StartsWith("file: ")).Substring(6);
+            Assert.EndsWith("Order 1042\r\nTotal 10.00", File.ReadAllText(file));
+        }
+
+        [Fact]
         public void PrintPDF_WritesThePdfToDownloads()
         {
             var pdf = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n%%EOF\n"));

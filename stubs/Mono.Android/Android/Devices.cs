@@ -20,7 +20,7 @@ namespace Android.Bluetooth
         Uncategorized = 7936,
     }
 
-    // This device has no Bluetooth radio: the manager has no adapter, and there is no default adapter.
+    // The Bluetooth radio is off until the host pairs a device (BluetoothAdapter.Pair); then the adapter lists it as bonded.
     [Register("android/bluetooth/BluetoothManager", DoNotGenerateAcw = true)]
     public sealed partial class BluetoothManager : Java.Lang.Object
     {
@@ -32,7 +32,7 @@ namespace Android.Bluetooth
         {
         }
 
-        public BluetoothAdapter Adapter => null;
+        public BluetoothAdapter Adapter => BluetoothAdapter.DefaultAdapter;
     }
 
     [Register("android/bluetooth/BluetoothAdapter", DoNotGenerateAcw = true)]
@@ -42,11 +42,23 @@ namespace Android.Bluetooth
         {
         }
 
-        public static BluetoothAdapter DefaultAdapter => null;
+        private static readonly BluetoothAdapter _adapter = new BluetoothAdapter();
 
-        public bool IsEnabled { get; }
+        private BluetoothAdapter()
+        {
+        }
+
+        public static BluetoothAdapter DefaultAdapter => _adapter;
+
+        public bool IsEnabled => BondedDevices.Count > 0;
 
         public ICollection<BluetoothDevice> BondedDevices { get; } = new List<BluetoothDevice>();
+
+        // Host hook: a device paired with this phone (a printer is of class Imaging).
+        public static void Pair(string name, string address, MajorDeviceClass majorDeviceClass)
+        {
+            _adapter.BondedDevices.Add(new BluetoothDevice { Name = name, Address = address, BluetoothClass = new BluetoothClass { MajorDeviceClass = majorDeviceClass } });
+        }
     }
 
     [Register("android/bluetooth/BluetoothDevice", DoNotGenerateAcw = true)]
@@ -56,11 +68,15 @@ namespace Android.Bluetooth
         {
         }
 
-        public string Name { get; }
+        internal BluetoothDevice()
+        {
+        }
 
-        public string Address { get; }
+        public string Name { get; internal set; }
 
-        public BluetoothClass BluetoothClass { get; }
+        public string Address { get; internal set; }
+
+        public BluetoothClass BluetoothClass { get; internal set; }
     }
 
     [Register("android/bluetooth/BluetoothClass", DoNotGenerateAcw = true)]
@@ -70,7 +86,11 @@ namespace Android.Bluetooth
         {
         }
 
-        public MajorDeviceClass MajorDeviceClass { get; }
+        internal BluetoothClass()
+        {
+        }
+
+        public MajorDeviceClass MajorDeviceClass { get; internal set; }
     }
 
     [Register("android/bluetooth/BluetoothSocket", DoNotGenerateAcw = true)]
