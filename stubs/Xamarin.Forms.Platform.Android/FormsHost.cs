@@ -13,6 +13,7 @@ namespace Xamarin.Forms.Platform.Android
     {
         static readonly ConditionalWeakTable<Element, object> _renderers = new ConditionalWeakTable<Element, object>();
         static readonly HashSet<NavigationPage> _watched = new HashSet<NavigationPage>();
+        static readonly HashSet<ListView> _lists = new HashSet<ListView>();
         static readonly List<(string Text, Action Answer)> _choices = new List<(string, Action)>();
         static readonly object _subscriber = new object();
         static Application _application;
@@ -84,6 +85,16 @@ namespace Xamarin.Forms.Platform.Android
                 navigationPage.Pushed += (s, e) => MainLoop.Post(Refresh);
                 navigationPage.Popped += (s, e) => MainLoop.Post(Refresh);
                 navigationPage.PoppedToRoot += (s, e) => MainLoop.Post(Refresh);
+            }
+            if (element is ListView listView && _lists.Add(listView))
+            {
+                listView.PropertyChanged += (s, e) =>
+                {
+                    if (e.PropertyName == nameof(ListView.SelectedItem) && listView.SelectedItem != null)
+                    {
+                        Console.WriteLine($"selected: {listView.SelectedItem.GetType().GetProperty("Title")?.GetValue(listView.SelectedItem) ?? listView.SelectedItem}");
+                    }
+                };
             }
             if (!_renderers.TryGetValue(element, out _))
             {

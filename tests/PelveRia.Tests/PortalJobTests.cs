@@ -33,6 +33,15 @@ namespace PelveRia.Tests
         }
 
         [Fact]
+        public void List_APortalPageOfAMenuItemSelectsThatItem()
+        {
+            const string navigate = "navigate http://127.0.0.1:8080/rental/orders.aspx?mbl_menunavigator=1&menunavto=orders";
+            var lines = Run(navigate);
+
+            Assert.Contains("selected: Orders", After(lines, navigate));
+        }
+
+        [Fact]
         public void Logout_ReturnsToTheLoginPage()
         {
             var lines = Run("navigate http://127.0.0.1:8080/rental/logout.aspx");
