@@ -15,7 +15,6 @@ using Com.Stripe.Syvera.External.Callable;
 using JavaX.Inject;
 using Kotlin;
 using Kotlin.Coroutines;
-using Kotlin.Coroutines.Intrinsics;
 using Kotlin.Jvm;
 using Kotlin.Jvm.Functions;
 using Kotlin.Jvm.Internal;

@@ -10,7 +10,6 @@ using Java.Interop;
 using Com.Stripe.Jvmcore.Loggingmodels;
 using Kotlin;
 using Kotlin.Coroutines;
-using Kotlin.Coroutines.Intrinsics;
 using Kotlin.Jvm;
 using Kotlin.Jvm.Functions;
 using Kotlin.Jvm.Internal;

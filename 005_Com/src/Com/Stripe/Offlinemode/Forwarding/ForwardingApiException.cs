@@ -8,7 +8,6 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 using Com.Squareup.Wire;
-using Com.Squareup.Wire.Internal;
 using Com.Stripe.Syvera.External.Models;
 using Java.IO;
 using Kotlin;

@@ -194,5 +194,34 @@ namespace Com.Stripe.Syvera.External.Models {
 
 			internal LocalMobileConnectionConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
+
+		[global::Android.Runtime.Register ("com/stripe/syvera/external/models/ConnectionConfiguration$EmbeddedConnectionConfiguration", DoNotGenerateAcw=true)]
+		public sealed partial class EmbeddedConnectionConfiguration : global::Com.Stripe.Syvera.External.Models.ConnectionConfiguration {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/syvera/external/models/ConnectionConfiguration$EmbeddedConnectionConfiguration", typeof (EmbeddedConnectionConfiguration));
+
+			internal static new IntPtr class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			internal EmbeddedConnectionConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
 	}
 }

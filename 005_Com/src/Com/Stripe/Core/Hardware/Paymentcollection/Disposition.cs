@@ -9,7 +9,6 @@ using Kotlin.Jvm.Functions;
 using Kotlin.Enums;
 using Kotlin.Jvm.Internal;
 using Kotlin.Jvm;
-using Org.Json;
 using System;
 using Com.Stripe.Jvmcore.Currency;
 

@@ -9,7 +9,6 @@ using Kotlin.Coroutines;
 using Kotlin.Enums;
 using Kotlin.Jvm.Internal;
 using Kotlin.Jvm;
-using Org.Json;
 using System;
 
 namespace Com.Stripe.Core.Hardware.Paymentcollection {
