@@ -141,6 +141,7 @@ namespace Android.Runtime
 
         public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Ref (Call (jobject, jmethod, parms));
         public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Ref (Call (jobject, jmethod, parms));
+        public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JniArgumentValue* parms) => CallObjectMethod (jobject, jmethod, (JValue*) parms);
         public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
         public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Call (jobject, jmethod, parms);
         public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.As<bool> (Call (jobject, jmethod, parms));
@@ -174,6 +175,7 @@ namespace Android.Runtime
         }
 
         public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallStaticObjectMethod (jclass, jmethod, p); }
+        public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JniArgumentValue* parms) => CallStaticObjectMethod (jclass, jmethod, (JValue*) parms);
 
         static string Field (IntPtr fid) => JavaVM.MemberName (fid);
         public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => (IntPtr) JavaVM.GetInstanceField (jobject, Field (jfieldID));
@@ -201,6 +203,10 @@ namespace Android.Runtime
             => JavaVM.Alloc (JavaVM.ClassNameOfClassObject (jclass), null);
         public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)
             => JavaVM.Alloc (JavaVM.ClassNameOfClassObject (jclass), null);
+        public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JniArgumentValue* constructorParameters)
+            => StartCreateInstance (type, jniCtorSignature, (JValue*) constructorParameters);
+        public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JniArgumentValue* constructorParameters)
+            => StartCreateInstance (jclass, constructorId, (JValue*) constructorParameters);
 
         public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
             => JavaVM.Construct (instance, JavaVM.ClassOf (instance), jniCtorSignature, JavaVM.Args (jniCtorSignature, constructorParameters));
@@ -219,6 +225,10 @@ namespace Android.Runtime
             fixed (JValue* p = constructorParameters)
                 FinishCreateInstance (instance, jclass, constructorId, p);
         }
+        public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JniArgumentValue* constructorParameters)
+            => FinishCreateInstance (instance, jniCtorSignature, (JValue*) constructorParameters);
+        public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JniArgumentValue* constructorParameters)
+            => FinishCreateInstance (instance, jclass, constructorId, (JValue*) constructorParameters);
 
         public static IntPtr CreateInstance (Type type, string signature, params JValue[] constructorParameters)
         {

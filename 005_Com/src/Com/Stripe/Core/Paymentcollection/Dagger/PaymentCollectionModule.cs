@@ -39,7 +39,7 @@ namespace Com.Stripe.Core.Paymentcollection.Dagger {
         /// The class path must match the Java class exactly, or every lookup through _members fails
         /// when it is first used.
         /// </summary>
-        static readonly global::Java.Interop.JniPeerMembers _members =  new global::Java.Interop.XAPeerMembers ("com/stripe/core/paymentcollection/dagger/PaymentCollectionModule", typeof (PaymentCollectionModule));
+        static readonly global::Java.Interop.JniPeerMembers _members =  new global::Android.Runtime.XAPeerMembers ("com/stripe/core/paymentcollection/dagger/PaymentCollectionModule", typeof (PaymentCollectionModule));
 
         /// <summary>
         /// Together with ThresholdType, this marks this class as the dispatch boundary for the
