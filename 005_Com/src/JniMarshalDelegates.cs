@@ -68,6 +68,7 @@ internal delegate void _JniMarshal_PPLJ_V (nint jnienv, nint klass, nint p0, lon
 internal delegate void _JniMarshal_PPLLILLL_V (nint jnienv, nint klass, nint p0, nint p1, int p2, nint p3, nint p4, nint p5);
 internal delegate void _JniMarshal_PPLLI_V (nint jnienv, nint klass, nint p0, nint p1, int p2);
 internal delegate void _JniMarshal_PPLLLJ_V (nint jnienv, nint klass, nint p0, nint p1, nint p2, long p3);
+internal delegate bool _JniMarshal_PPLLLLLJ_Z (nint jnienv, nint klass, nint p0, nint p1, nint p2, nint p3, nint p4, long p5);
 /// <summary>
 /// Every L argument arrives as a raw handle. Each one must be wrapped before use, and it is valid
 /// only for the duration of the callback.
