@@ -30,7 +30,7 @@ namespace Com.Stripe.Core.Hardware {
 	public partial class Reader {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.stripe.core.hardware']/class[@name='Reader.BluetoothReader']"
 		[global::Android.Runtime.Register ("com/stripe/core/hardware/Reader$BluetoothReader", DoNotGenerateAcw=true)]
-		public partial class BluetoothReader : global::Java.Lang.Object {
+		public partial class BluetoothReader : global::Com.Stripe.Core.Hardware.Reader {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/stripe/core/hardware/Reader$BluetoothReader", typeof (global::Com.Stripe.Core.Hardware.Reader.BluetoothReader));
 			internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
 			public override JniPeerMembers JniPeerMembers => _members;

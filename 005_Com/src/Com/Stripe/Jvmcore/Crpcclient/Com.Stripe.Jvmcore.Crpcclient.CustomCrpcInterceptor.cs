@@ -14,5 +14,10 @@ namespace Com.Stripe.Jvmcore.Crpcclient
         protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
         protected override Type ThresholdType => _members.ManagedPeerType;
         protected CustomCrpcInterceptor(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        public virtual unsafe string? Name
+        {
+            [Register("getName", "()Ljava/lang/String;", "")]
+            get => JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+        }
     }
 }

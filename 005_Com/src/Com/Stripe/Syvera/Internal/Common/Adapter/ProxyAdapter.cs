@@ -75,7 +75,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter
         /// </summary>
         static readonly JniPeerMembers _members = new XAPeerMembers("com/stripe/syvera/internal/common/adapter/ProxyAdapter", typeof(ProxyAdapter));
 
-        public override global::Com.Stripe.Syvera.External.Models.ReaderSettings ReaderSettings
+        public override unsafe global::Com.Stripe.Syvera.External.Models.ReaderSettings ReaderSettings
         {
             [global::Android.Runtime.Register("getReaderSettings", "()Lcom/stripe/syvera/external/models/ReaderSettings;", "")]
             get

@@ -94,7 +94,7 @@ namespace Com.Stripe.Syvera.Internal.Common.Terminalsession.Transform {
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "TypeConverters are not supported")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CollectInputsExternalModelTransformer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CollectInputsExternalModelTransformer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Same rule as in the other constructors: a nonzero Handle means a Java object is
 			// already attached to this peer.
