@@ -274,6 +274,18 @@ namespace AndroidHost
             webView.PerformNavigation(url);
         }
 
+        // "sslerror <url> <certificate file>": the page's server presents that certificate (DER or PEM), one the device does not trust.
+        void PresentCertificate(string url, string path)
+        {
+            var webView = ShownWebView();
+            if (webView == null)
+            {
+                Console.WriteLine("host: the app holds no web view");
+                return;
+            }
+            webView.PerformSslError(url, System.Security.Cryptography.X509Certificates.X509CertificateLoader.LoadCertificateFromFile(path).RawData);
+        }
+
         // The user taps the page's file input: the web view asks its chrome client for files, the page gets what it hands back.
         void ChooseFile(string acceptTypes)
         {

@@ -100,6 +100,10 @@ namespace AndroidHost
                 case "permission":
                     AnswerPermission(rest == "grant");
                     break;
+                case "sslerror":
+                    var ssl = rest.Split(' ', 2);
+                    PresentCertificate(ssl[0], ssl.Length > 1 ? ssl[1] : string.Empty);
+                    break;
                 case "tap":
                     if (!FormsHost.TapChoice(rest) && !TapDialog(rest) && !FormsHost.Tap(rest))
                     {

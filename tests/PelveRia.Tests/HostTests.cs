@@ -1,4 +1,8 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using AndroidHost;
 using PelveRia.Core.Config;
 using Xunit;
@@ -18,17 +22,18 @@ namespace PelveRia.Tests
         }
 
         [Fact]
-        public void MenuAction_ShowsTheMenuAndATappedItemLoadsItsUrl()
+        public void SslError_AnUntrustedCertificateIsRefusedWithoutThePinnedOne()
         {
-            const string menu = "{\"user\":{\"username\":\"jdoe\"},\"CurrentLocation\":{\"Location\":\"Main St\"},"
-                + "\"Logout\":{\"title\":\"Logout\",\"URL\":\"/logout.aspx\",\"IconImage\":\"\"},\"Labels\":{\"MenuLabels\":{\"Menu\":\"Menu\"}},"
-                + "\"menu\":[{\"title\":\"Rentals\",\"URL\":\"http://127.0.0.1:8080/rental/rentals.aspx\",\"IconImage\":\"rentals.png\"}]}";
+            using var key = RSA.Create(2048);
+            var request = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            var path = Path.GetTempFileName();
+            File.WriteAllBytes(path, request.CreateSelfSigned(DateTimeOffset.Now, DateTimeOffset.Now.AddDays(1)).RawData);
 
-            var lines = Host.RunProcess("js menuAction " + menu + "\ntap Rentals\n").ToList();
+            var lines = Host.RunProcess($"sslerror https://127.0.0.1:8443/rental/mbl_home.aspx {path}\n").ToList();
+            File.Delete(path);
 
-            var page = lines.IndexOf("page: FlyoutDetailPage");
-            Assert.True(page >= 0, string.Join("\n", lines));
-            Assert.Contains("webview: load http://127.0.0.1:8080/rental/rentals.aspx", lines.Skip(page));
+            Assert.Contains("webview: ssl cancel", lines);
+            Assert.DoesNotContain(lines, x => x.StartsWith("exception:") || x == "webview: ssl proceed");
         }
     }
 }

@@ -33,6 +33,20 @@ namespace PelveRia.Tests
         }
 
         [Fact]
+        public void Toolbar_AFooterButtonLoadsItsUrlAndOneWithoutAccessIsNotShown()
+        {
+            const string menu = "js menuAction {\"user\": {\"username\": \"jdoe\", \"hasOpenAccess\": true}, \"CurrentLocation\": {\"Location\": \"Airport\"}, "
+                + "\"Logout\": {\"Label\": \"Sign out\", \"Link\": \"http://127.0.0.1:8080/rental/logout.aspx\"}, "
+                + "\"Labels\": {\"MenuLabels\": {\"Menu\": \"Menu\"}, \"ToolbarLabels\": {\"open\": \"Check out\", \"return\": \"Check in\"}}, "
+                + "\"menu\": [{\"title\": \"Orders\", \"URL\": \"http://127.0.0.1:8080/rental/orders.aspx\", \"IconImage\": \"orders.png\"}], "
+                + "\"toolbar\": {\"open\": \"http://127.0.0.1:8080/rental/open.aspx\", \"return\": \"http://127.0.0.1:8080/rental/return.aspx\"}}";
+            var lines = AndroidHost.Host.RunProcess(menu + "\ntap Check out\ntap Check in\n");
+
+            Assert.Contains("webview: load http://127.0.0.1:8080/rental/open.aspx", After(lines, "tap Check out"));
+            Assert.Equal(new[] { "host: nothing shown reads \"Check in\"" }, After(lines, "tap Check in"));
+        }
+
+        [Fact]
         public void List_APortalPageOfAMenuItemSelectsThatItem()
         {
             const string navigate = "navigate http://127.0.0.1:8080/rental/orders.aspx?mbl_menunavigator=1&menunavto=orders";

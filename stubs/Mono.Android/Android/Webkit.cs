@@ -182,6 +182,13 @@ namespace Android.Webkit
             }
         }
 
+        // Host: the page's server presents a certificate the device does not trust (its DER bytes); the client decides.
+        public void PerformSslError(string url, byte[] certificate)
+        {
+            var error = new Android.Net.Http.SslError(Android.Net.Http.SslError.SslUntrusted, new Android.Net.Http.SslCertificate(certificate), url);
+            WebViewClient.OnReceivedSslError(this, new SslErrorHandler(), error);
+        }
+
         void Load(string url)
         {
             Url = url;
