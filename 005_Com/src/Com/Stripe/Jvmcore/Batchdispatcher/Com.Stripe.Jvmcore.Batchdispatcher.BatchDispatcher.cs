@@ -90,7 +90,7 @@ namespace Com.Stripe.Jvmcore.Batchdispatcher {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.jvmcore.batchdispatcher']/class[@name='BatchDispatcher']/method[@name='add' and count(parameter)=1 and parameter[1][@type='T']]"
-		[global::Android.Runtime.Register ("BatchDispatcherAddEventArgs", "(Ljava/lang/Object;)V", "")]
+		[global::Android.Runtime.Register ("add", "(Ljava/lang/Object;)V", "")]
 		public unsafe void BatchDispatcherAddEventArgs (global::Java.Lang.Object? @record)
 		{
 		// ToLocalJniHandle creates a new local reference owned by this method, and the finally
@@ -99,7 +99,7 @@ namespace Com.Stripe.Jvmcore.Batchdispatcher {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_record);
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("BatchDispatcherAddEventArgs.(Ljava/lang/Object;)V", this, __args);
+				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("add.(Ljava/lang/Object;)V", this, __args);
 			} finally {
 				// Runs even when the call throws, so repeated calls do not exhaust the local
 				// reference table.
