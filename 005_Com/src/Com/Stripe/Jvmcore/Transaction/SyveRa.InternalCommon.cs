@@ -298,14 +298,14 @@ namespace Com.Stripe.Jvmcore.Transaction {
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.jvmcore.transaction']/class[@name='Extensions']/method[@name='toChargeAttemptForSetupIntent' and count(parameter)=1 and parameter[1][@type='com.stripe.jvmcore.restclient.RestResponse.Success']]"
-		[global::Android.Runtime.Register ("toChargeAttemptForSetupIntent", "(Lcom/stripe/jvmcore/restclient/RestResponse$Success;)Z", "")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.jvmcore.transaction']/class[@name='Extensions']/method[@name='isSetupError' and count(parameter)=1 and parameter[1][@type='com.stripe.jvmcore.restclient.RestResponse.Success']]"
+		[global::Android.Runtime.Register ("isSetupError", "(Lcom/stripe/jvmcore/restclient/RestResponse$Success;)Z", "")]
 		public unsafe bool ToChargeAttemptForSetupIntent (global::Com.Stripe.Jvmcore.Restclient.RestResponse.Success? _this_isSetupError)
 		{
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((_this_isSetupError == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _this_isSetupError).Handle);
-				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("toChargeAttemptForSetupIntent.(Lcom/stripe/jvmcore/restclient/RestResponse$Success;)Z", this, __args);
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isSetupError.(Lcom/stripe/jvmcore/restclient/RestResponse$Success;)Z", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (_this_isSetupError);
 			}
