@@ -80,13 +80,13 @@ namespace Com.Stripe.Proto.Api.Sdk {
 		/// <summary>
 		/// Reads and writes the Java field directly. Assigning null stores a Java null.
 		/// </summary>
-		[global::Android.Runtime.Register ("CreateSetupIntentRequestBinding")]
+		[global::Android.Runtime.Register ("create_setup_intent_request")]
 		public unsafe global::Com.Stripe.Proto.Api.Rest.CreateSetupIntentRequest CreateSetupIntentRequestBinding {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Rest.CreateSetupIntentRequest> (_members.InstanceFields.GetObjectValue ("CreateSetupIntentRequestBinding.Lcom/stripe/proto/api/rest/CreateSetupIntentRequest;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Stripe.Proto.Api.Rest.CreateSetupIntentRequest> (_members.InstanceFields.GetObjectValue ("create_setup_intent_request.Lcom/stripe/proto/api/rest/CreateSetupIntentRequest;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __id = "CreateSetupIntentRequestBinding.Lcom/stripe/proto/api/rest/CreateSetupIntentRequest;";
+				var __id = "create_setup_intent_request.Lcom/stripe/proto/api/rest/CreateSetupIntentRequest;";
 				// A null value becomes IntPtr.Zero. The local reference is deleted in finally so
 				// it is released even when SetValue throws, since JNI local reference tables have
 				// a fixed size.
