@@ -542,10 +542,10 @@ using Java.Interop;
 				/// Enum.valueOf throws IllegalArgumentException for any other string. The result is
 				/// typed as Java.Lang.Enum, so callers must cast it to CancellationState.
 				/// </summary>
-				[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+				[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/stripe/syvera/internal/common/adapter/BaseSimulatedAdapter$CancellationState;", "")]
 				public static unsafe new global::Java.Lang.Enum ValueOf (string value)
 				{
-					const string __id = "valueOf.(Ljava/lang/String;)Ljava/lang/Enum;";
+					const string __id = "valueOf.(Ljava/lang/String;)Lcom/stripe/syvera/internal/common/adapter/BaseSimulatedAdapter$CancellationState;";
 					// The Java string is a local reference created here. It is deleted in the
 					// finally block whether or not the call throws.
 					var native_value = JNIEnv.NewString (value);
