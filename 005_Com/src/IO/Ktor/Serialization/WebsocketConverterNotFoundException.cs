@@ -56,7 +56,7 @@ namespace IO.Ktor.Serialization {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_message);
-				__args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				// Allocation is split from the constructor call so the handle can be attached
 				// between the two steps. Java code run by the constructor then sees this managed
 				// instance.
