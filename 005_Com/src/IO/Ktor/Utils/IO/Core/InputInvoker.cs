@@ -41,7 +41,7 @@ namespace IO.Ktor.Utils.IO.Core
                 args[1] = new global::Java.Interop.JniArgumentValue(offset);
                 args[2] = new global::Java.Interop.JniArgumentValue(length);
                 // The mangled name must match the Java method exactly or lookup fails at runtime.
-                return _members.InstanceMethods.InvokeNonvirtualInt32Method("fill-62zg_DM.(Ljava/nio/ByteBuffer;II)I", this, args);
+                return _members.InstanceMethods.InvokeAbstractInt32Method("fill-62zg_DM.(Ljava/nio/ByteBuffer;II)I", this, args);
             }
             finally
             {
