@@ -1891,11 +1891,10 @@ namespace IO.Ktor.Utils.IO {
 
 		public unsafe global::Java.Lang.Object LookAhead (global::Kotlin.Jvm.Functions.IFunction1 visitor)
 		{
-			const string __id = "readSession.(Lkotlin/jvm/functions/Function1;)V";
+			const string __id = "lookAhead.(Lkotlin/jvm/functions/Function1;)Ljava/lang/Object;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((visitor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) visitor).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
