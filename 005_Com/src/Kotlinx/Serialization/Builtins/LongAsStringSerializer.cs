@@ -97,7 +97,7 @@ namespace Kotlinx.Serialization.Builtins
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (encoder == null ? IntPtr.Zero : ((global::Java.Lang.Object) encoder).Handle);
-				__args [1] = new JniArgumentValue ((IJavaPeerable) value);
+				__args [1] = new JniArgumentValue (((global::Java.Lang.Number) value).LongValue ());
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Both peers are kept reachable until after the call, so their handles stay valid
