@@ -484,16 +484,19 @@ namespace Kotlinx.Serialization.Encoding {
 			// The local reference is made before the argument array is filled and stays alive
 			// until the Java call returns.
 			IntPtr local_previousValue = JNIEnv.ToLocalJniHandle (previousValue);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
-			__args [1] = new JValue (index);
-			__args [2] = new JValue (deserializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) deserializer).Handle);
-			__args [3] = new JValue (local_previousValue);
-			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_decodeNullableSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_DeserializationStrategy_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-			// Deleted only after CallObjectMethod returns, because Java may read previousValue
-			// during the call. If the Java call throws, this line is not reached.
-			JNIEnv.DeleteLocalRef (local_previousValue);
-			return __rm;
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
+				__args [1] = new JValue (index);
+				__args [2] = new JValue (deserializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) deserializer).Handle);
+				__args [3] = new JValue (local_previousValue);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_decodeNullableSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_DeserializationStrategy_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				return __rm;
+			} finally {
+				// Deleted only after CallObjectMethod returns, because Java may read previousValue
+				// during the call. It is also deleted if the Java call throws.
+				JNIEnv.DeleteLocalRef (local_previousValue);
+			}
 		}
 
 #pragma warning disable 0169
@@ -567,15 +570,18 @@ namespace Kotlinx.Serialization.Encoding {
 			// This reference must outlive the Java call. Deleting it earlier would hand Java a
 			// dead reference in the arguments.
 			IntPtr local_previousValue = JNIEnv.ToLocalJniHandle (previousValue);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
-			__args [1] = new JValue (index);
-			__args [2] = new JValue (deserializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) deserializer).Handle);
-			__args [3] = new JValue (local_previousValue);
-			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_decodeSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_DeserializationStrategy_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-			// Cleanup of the reference made above, done only after the call has completed.
-			JNIEnv.DeleteLocalRef (local_previousValue);
-			return __rm;
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
+				__args [1] = new JValue (index);
+				__args [2] = new JValue (deserializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) deserializer).Handle);
+				__args [3] = new JValue (local_previousValue);
+				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_decodeSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_DeserializationStrategy_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				return __rm;
+			} finally {
+				// Cleanup of the reference made above, done only after the call has completed.
+				JNIEnv.DeleteLocalRef (local_previousValue);
+			}
 		}
 
 #pragma warning disable 0169
