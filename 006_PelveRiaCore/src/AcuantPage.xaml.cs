@@ -317,6 +317,8 @@ namespace PelveRia.Core
         {
             RemoveImageSource();
             HideLoading();
+            this.btnTryAgain.IsVisible = true;
+            this.btnClose.IsVisible = true;
             await DisplayAlert(string.Empty, AcuantErrorMessages[code], null, App.MainMenu.Labels.GeneralLabels.OK);
         }
 
