@@ -47,6 +47,8 @@ namespace PelveRia.Core.Control
         /// </summary>
         protected override void SetupContent(Cell content, int index)
         {
+            base.SetupContent(content, index);
+
             if (IsAlternatingColorEnabled)
             {
                 var viewcell = content as ViewCell;
