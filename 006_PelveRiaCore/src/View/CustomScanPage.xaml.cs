@@ -60,6 +60,8 @@ namespace PelveRia.Core.View
             {
                 // Analysis is switched off before the callback runs, so a second scan event
                 // arriving before the pop finishes does not pass another code to the callback.
+                if (zxing == null || !zxing.IsAnalyzing)
+                    return;
                 zxing.IsAnalyzing = false;
                 InvokeAction(result.Text);
                 await Navigation.PopAsync();
