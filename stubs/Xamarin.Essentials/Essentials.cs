@@ -78,5 +78,12 @@ namespace Xamarin.Essentials
     public static class AppInfo
     {
         public static string PackageName => Platform.AppContext.PackageName;
+
+        public static void ShowSettingsUI()
+        {
+            var intent = new Intent("android.settings.APPLICATION_DETAILS_SETTINGS", Android.Net.Uri.Parse("package:" + PackageName));
+            intent.AddFlags(ActivityFlags.NewTask);
+            Platform.AppContext.StartActivity(intent);
+        }
     }
 }

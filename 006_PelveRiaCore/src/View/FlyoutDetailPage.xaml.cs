@@ -743,7 +743,7 @@ namespace PelveRia.Core.View
                 var answer = await DisplayAlert(App.MainMenu.Labels.GeneralLabels.CameraPermission, message, App.MainMenu.Labels.GeneralLabels.Settings, App.MainMenu.Labels.GeneralLabels.Cancel);
                 if (answer == true)
                 {
-                    await Launcher.OpenAsync(new System.Uri("app-settings:"));
+                    AppInfo.ShowSettingsUI();
                 }
             });
         }
