@@ -133,5 +133,15 @@ namespace PelveRia.Tests
             Assert.Equal("", (string)result["PhotoBase64"]);
             Assert.False(string.IsNullOrEmpty((string)result["ErrorMessage"]));
         }
+
+        [Fact]
+        public void OthersSubmenu_StaysUsableAfterAScanPageCoveredIt()
+        {
+            var menu = Menu().Replace(@"""otherurls"": []", @"""otherurls"": [ { ""title"": ""Help"", ""URL"": ""http://127.0.0.1:8080/rental/help.aspx"" } ]");
+
+            var lines = Run(menu, "tap Others", "tap Help", "js scanBarCode {}", "permission grant", "camera " + QrCode("RA-104233"), "tap Help");
+
+            Assert.Equal(2, lines.Count(l => l == "webview: load http://127.0.0.1:8080/rental/help.aspx"));
+        }
     }
 }

@@ -36,7 +36,7 @@ namespace PelveRia.Core.View
             {
                 return;
             }
-            if(Title != App.MainMenu.Labels.MenuLabels.Others)
+            if(Title == App.MainMenu.Labels.MenuLabels.Others)
             {
                 isSubMenuHide = false;
             }
@@ -44,8 +44,8 @@ namespace PelveRia.Core.View
             {
                 isSubMenuHide = true;
             }
-            // Pages other than Others stay open after a tap, so OnDisappearing keeps the callback
-            // and content for when they return.
+            // The Others page stays open after a tap, so OnDisappearing keeps the callback
+            // and content for when it returns.
             SelectedItemCallBack.Invoke(menuItem.URL, menuItem.Title);
         }
 
