@@ -138,17 +138,20 @@ namespace PelveRia.Droid.Helpers.Listeners
         }
 
         /// <summary>
-        /// Shows the success alert even when ex is not null. The progress dialog must already exist
-        /// here, because it is disposed without a null check.
+        /// Shows the success alert, or the error when ex is not null. The progress dialog, if it
+        /// exists, is disposed on the main thread.
         /// </summary>
         public void OnFinishInstallingUpdate(ReaderSoftwareUpdate update, Com.Stripe.Syvera.External.Models.TerminalException ex)
         {
-            _progressDialog.Dispose();
-            _progressDialog = null;
-
             Device.BeginInvokeOnMainThread(() =>
             {
-                _dialogService.ShowAlertAsync("Update was successful!", "Chipper update", "Ok");
+                _progressDialog?.Dispose();
+                _progressDialog = null;
+
+                if (ex != null)
+                    _dialogService.ShowAlertAsync($"Update failed: {ex.Message}", "Chipper update", "Ok");
+                else
+                    _dialogService.ShowAlertAsync("Update was successful!", "Chipper update", "Ok");
             });
         }
 
@@ -172,9 +175,10 @@ namespace PelveRia.Droid.Helpers.Listeners
 
             Device.BeginInvokeOnMainThread(() =>
             {
-                // Runs later on the main thread, after the null check above; if
-                // OnFinishInstallingUpdate clears the dialog in between, this line throws.
-                _progressDialog.PercentComplete = (int)Math.Round(progress * 100, 0);
+                // Runs later on the main thread; OnFinishInstallingUpdate may have cleared the
+                // dialog in between, so it is checked again here.
+                if (_progressDialog != null)
+                    _progressDialog.PercentComplete = (int)Math.Round(progress * 100, 0);
             });
         }
 
