@@ -184,14 +184,12 @@ namespace PelveRia.Droid
 
                 case EXTERNAL_STORAGE_PERMISSIONS_REQUEST:
                     CheckRequestPermissionsResult(grantResults, Android.Manifest.Permission.ReadExternalStorage);
-                    CheckRequestPermissionsResult(grantResults, Android.Manifest.Permission.WriteExternalStorage);
                     break;
 
                 case BLUETOOTH_PERMISSIONS_REQUEST:
                     if((int)Android.OS.Build.VERSION.SdkInt >= 31)
                     {
                         CheckRequestPermissionsResult(grantResults, Android.Manifest.Permission.BluetoothScan);
-                        CheckRequestPermissionsResult(grantResults, Android.Manifest.Permission.BluetoothConnect);
                     }
                     else
                     {
@@ -237,7 +235,7 @@ namespace PelveRia.Droid
         {
             if (ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.Camera) != Permission.Granted)
             {
-                Callback = callback;
+                Callback = () => new Handler(Looper.MainLooper).Post(() => HandleStoragePermission(callback, errorMessage));
                 ErrorMessage = errorMessage;
                 ActivityCompat.RequestPermissions(this, new[] { Android.Manifest.Permission.Camera }, CAMERA_PERMISSIONS_REQUEST);
             }

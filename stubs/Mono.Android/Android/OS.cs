@@ -80,6 +80,39 @@ namespace Android.OS
         protected HardwarePropertiesManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
+    [Register("android/os/Looper", DoNotGenerateAcw = true)]
+    public sealed partial class Looper : Java.Lang.Object
+    {
+        Looper()
+        {
+        }
+
+        public static Looper MainLooper { get; } = new Looper();
+    }
+
+    // A handler on the main looper: a posted action runs later on the main loop.
+    [Register("android/os/Handler", DoNotGenerateAcw = true)]
+    public partial class Handler : Java.Lang.Object
+    {
+        public Handler(Looper looper)
+        {
+        }
+
+        public bool Post(Action action)
+        {
+            var context = Android.App.Application.SynchronizationContext;
+            if (context == null)
+            {
+                action();
+            }
+            else
+            {
+                context.Post(_ => action(), null);
+            }
+            return true;
+        }
+    }
+
     public enum BuildVersionCodes
     {
         Q = 29,
