@@ -155,6 +155,24 @@ namespace PelveRia.Tests
         }
 
         [Fact]
+        public void SocketBridge_AFailedStartAndAFailedConnectCanBeRetried()
+        {
+            var busy = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Any, 0);
+            busy.Start();
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var connect = "js socketBridge {\"type\": \"connect\", \"url\": \"127.0.0.1\", \"port\": \"" + port + "\", \"timeout\": \"2000\"}";
+            var send = "js socketBridge {\"type\": \"send\", \"message\": \"hello\"}";
+            var lines = Run("js socketBridge {\"type\": \"start\", \"listenerport\": \"" + ((System.Net.IPEndPoint)busy.LocalEndpoint).Port + "\"}", connect,
+                "js socketBridge {\"type\": \"start\", \"listenerport\": \"" + port + "\"}", connect, send);
+            busy.Stop();
+
+            Assert.Equal(new[] { "js: handleServerListenerResponse('hello')" }, After(lines, send));
+        }
+
+        [Fact]
         public void FileChooser_StartsAChooserAndHandsThePickedFileToThePage()
         {
             var lines = Run("file image/*", "result 3 ok file:///sdcard/a.jpg");

@@ -27,14 +27,23 @@ namespace PelveRia.Droid.Platform
                     byte[] bytes = new byte[4096];
 
                     PelveRia.Core.App.MobileServerListener = new TcpListener(System.Net.IPAddress.Any, listenerPort);
+                    var listener = PelveRia.Core.App.MobileServerListener;
 
-                    await Task.Run(() =>
+                    try
                     {
-                        PelveRia.Core.App.MobileServerListener.Start();
+                        await Task.Run(() => listener.Start());
+                    }
+                    catch
+                    {
+                        PelveRia.Core.App.MobileServerListener = null;
+                        throw;
+                    }
 
+                    _ = Task.Run(() =>
+                    {
                         while (true)
                         {
-                            var stream = PelveRia.Core.App.MobileServerListener.AcceptTcpClient().GetStream();
+                            var stream = listener.AcceptTcpClient().GetStream();
                             int i;
                             while ((i = stream.Read(bytes, 0, bytes.Length)) != 0)
                             {
@@ -87,7 +96,17 @@ namespace PelveRia.Droid.Platform
                     PelveRia.Core.App.MobileSocket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                     PelveRia.Core.App.MobileSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.SendTimeout, timeout);
 
-                    await PelveRia.Core.App.MobileSocket.ConnectAsync(url, port);
+                    var socket = PelveRia.Core.App.MobileSocket;
+                    try
+                    {
+                        await socket.ConnectAsync(url, port);
+                    }
+                    catch
+                    {
+                        socket.Close();
+                        PelveRia.Core.App.MobileSocket = null;
+                        throw;
+                    }
                     return true;
                 }
                 catch (ArgumentNullException)
