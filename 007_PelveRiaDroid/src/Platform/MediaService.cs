@@ -39,7 +39,8 @@ namespace PelveRia.Droid.Platform
 
             resizedImage = Bitmap.CreateScaledBitmap(originalImage, (int)widthValue, (int)heightValue, true);
 
-            preBitmap.Recycle();
+            if (!resizedImage.Equals(preBitmap))
+                preBitmap.Recycle();
 
             using (MemoryStream stream = new MemoryStream())
             {
