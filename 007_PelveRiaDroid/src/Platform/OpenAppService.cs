@@ -96,6 +96,8 @@ namespace PelveRia.Droid.Platform
                     }
                     else
                     {
+                        intent.SetComponent(null);
+                        intent.RemoveCategory(Android.Content.Intent.CategoryLauncher);
                         intent.SetAction(Android.Content.Intent.ActionView);
                         intent.SetData(Android.Net.Uri.Parse("evtaro-rental://cenpospayment?MESSAGE=Not%20Installed"));
                         mainActivity.StartActivity(intent);

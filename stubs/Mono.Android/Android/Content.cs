@@ -247,6 +247,11 @@ namespace Android.Content
             return this;
         }
 
+        public void RemoveCategory(string category)
+        {
+            _categories.Remove(category);
+        }
+
         public Intent AddCategory(string category)
         {
             if (!_categories.Contains(category))
