@@ -33,6 +33,15 @@ namespace PelveRia.Tests
         }
 
         [Fact]
+        public void Menu_AnItemWithAnIconFromTheWebIsListedAndLoads()
+        {
+            var lines = AndroidHost.Host.RunProcess(Menu.Replace("\"orders.png\"", "\"http://127.0.0.1:8080/orders.png\"") + "\ntap Orders\n");
+
+            Assert.DoesNotContain(lines, x => x.StartsWith("exception:"));
+            Assert.Contains("webview: load http://127.0.0.1:8080/rental/orders.aspx?menunavto=orders", After(lines, "tap Orders"));
+        }
+
+        [Fact]
         public void Toolbar_AFooterButtonLoadsItsUrlAndOneWithoutAccessIsNotShown()
         {
             const string menu = "js menuAction {\"user\": {\"username\": \"jdoe\", \"hasOpenAccess\": true}, \"CurrentLocation\": {\"Location\": \"Airport\"}, "

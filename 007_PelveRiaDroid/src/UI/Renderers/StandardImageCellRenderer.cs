@@ -30,9 +30,9 @@ namespace PelveRia.Droid.UI.Renderers
             ImageView ImageView = (ImageView)cellCore.GetChildAt(0);
             LinearLayout layoutView = (LinearLayout)cellCore.GetChildAt(1);
 
-            var srcImage = ((Xamarin.Forms.FileImageSource)(((Xamarin.Forms.ImageCell)Cell).ImageSource));
+            var srcImage = (((Xamarin.Forms.ImageCell)Cell).ImageSource) as Xamarin.Forms.FileImageSource;
 
-            if (string.IsNullOrEmpty(srcImage.File))
+            if (srcImage == null || string.IsNullOrEmpty(srcImage.File))
             {
                 ImageView.Visibility = ViewStates.Gone;
 
