@@ -128,6 +128,16 @@ namespace Android.Net.Http
         }
     }
 
+    public enum SslErrorType
+    {
+        Notyetvalid = 0,
+        Expired = 1,
+        Idmismatch = 2,
+        Untrusted = 3,
+        DateInvalid = 4,
+        Invalid = 5,
+    }
+
     [Register("android/net/http/SslError", DoNotGenerateAcw = true)]
     public partial class SslError : Java.Lang.Object
     {
@@ -145,6 +155,8 @@ namespace Android.Net.Http
         }
 
         public int PrimaryError { get; }
+
+        public bool HasError(SslErrorType error) => (int)error == PrimaryError;
 
         public SslCertificate Certificate { get; }
 

@@ -376,7 +376,11 @@ namespace PelveRia.Droid.UI.Renderers.WebView
             var cType = ConvertSSLCertificateToCertificate(sslCert);
             try
             {
-                if (cType != null && serverRawCert != null)
+                if (cType != null && serverRawCert != null
+                    && !error.HasError(Android.Net.Http.SslErrorType.Expired)
+                    && !error.HasError(Android.Net.Http.SslErrorType.Idmismatch)
+                    && !error.HasError(Android.Net.Http.SslErrorType.Notyetvalid)
+                    && !error.HasError(Android.Net.Http.SslErrorType.DateInvalid))
                 {
                     cType.Verify(serverRawCert.PublicKey);
                     handler.Proceed();
