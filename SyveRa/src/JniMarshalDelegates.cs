@@ -162,3 +162,6 @@ internal delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
 internal delegate bool _JniMarshal_PP_Z (nint jnienv, nint klass);
 internal delegate void _JniMarshal_PPLLLJLL_V (nint jnienv, nint klass, nint p0, nint p1, nint p2, long p3, nint p4, nint p5);
 internal delegate nint _JniMarshal_PPLLJLZZLLL_L (nint jnienv, nint klass, nint p0, nint p1, long p2, nint p3, bool p4, bool p5, nint p6, nint p7, nint p8);
+internal delegate nint _JniMarshal_PPD_L (nint jnienv, nint klass, double p0);
+internal delegate void _JniMarshal_PPFLZ_V (nint jnienv, nint klass, float p0, nint p1, bool p2);
+internal delegate nint _JniMarshal_PPLZZ_L (nint jnienv, nint klass, nint p0, bool p1, bool p2);
