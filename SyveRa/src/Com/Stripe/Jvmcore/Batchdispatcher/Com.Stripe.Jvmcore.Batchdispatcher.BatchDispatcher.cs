@@ -91,7 +91,7 @@ namespace Com.Stripe.Jvmcore.Batchdispatcher {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.jvmcore.batchdispatcher']/class[@name='BatchDispatcher']/method[@name='add' and count(parameter)=1 and parameter[1][@type='T']]"
 		[global::Android.Runtime.Register ("add", "(Ljava/lang/Object;)V", "")]
-		public unsafe void BatchDispatcherAddEventArgs (global::Java.Lang.Object? @record)
+		public unsafe void AddRecord (global::Java.Lang.Object? @record)
 		{
 		// ToLocalJniHandle creates a new local reference owned by this method, and the finally
 		// block must delete it. A null record yields IntPtr.Zero.

@@ -300,7 +300,7 @@ namespace Com.Stripe.Jvmcore.Transaction {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.jvmcore.transaction']/class[@name='Extensions']/method[@name='isSetupError' and count(parameter)=1 and parameter[1][@type='com.stripe.jvmcore.restclient.RestResponse.Success']]"
 		[global::Android.Runtime.Register ("isSetupError", "(Lcom/stripe/jvmcore/restclient/RestResponse$Success;)Z", "")]
-		public unsafe bool ToChargeAttemptForSetupIntent (global::Com.Stripe.Jvmcore.Restclient.RestResponse.Success? _this_isSetupError)
+		public unsafe bool IsSetupError (global::Com.Stripe.Jvmcore.Restclient.RestResponse.Success? _this_isSetupError)
 		{
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
