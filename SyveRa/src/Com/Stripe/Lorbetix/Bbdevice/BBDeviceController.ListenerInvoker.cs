@@ -1,4 +1,4 @@
-// The rest of the listener invoker that BBDeviceController.4.cs begins: its peer members, fields and the listener methods not bound there.
+// The rest of the listener invoker that BBDeviceController.ListenerInvokerCallbacks.cs begins: its peer members, fields and the listener methods not bound there.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
