@@ -1,8 +1,8 @@
 namespace PelveRia.Core
 {
     /// <summary>
-    /// Bound from JSON with the keys "key", "region" and "IsAutoScan"; the property IsAutoSave is
-    /// filled from "IsAutoScan", so renaming either side breaks binding.
+    /// Bound from JSON with the keys "key", "region" and "IsAutoScan"; the JsonProperty
+    /// attribute keeps the key "IsAutoScan" whatever the property is called.
     /// </summary>
     public class AcuantData
     {
@@ -14,6 +14,6 @@ namespace PelveRia.Core
         public string Region { get; set; }
 
         [Newtonsoft.Json.JsonProperty("IsAutoScan")]
-        public string IsAutoSave { get; set; }
+        public string IsAutoScan { get; set; }
     }
 }

@@ -1,12 +1,12 @@
 namespace PelveRia.Core.Helpers
 {
     /// <summary>
-    /// A printer as found during discovery, identified by name and serial number.
+    /// A printer as found during discovery, identified by name and Bluetooth address.
     /// </summary>
     public class Printer
     {
         public string Name { get; set; }
 
-        public string SerialNumber { get; set; }
+        public string Address { get; set; }
     }
 }

@@ -65,9 +65,8 @@ namespace PelveRia.Core.Services
         /// <returns>The <see cref="Task{string}"/>.</returns>
         public async Task<string> PostJsonAsync(string apiUrl, string postData, string timeout)
         {
-            // Despite the name, this holds either the response body on success or an error text,
-            // so callers get a string in both cases.
-            string executionError = string.Empty;
+            // The response body on success or an error text, so callers get a string in both cases.
+            string result = string.Empty;
 
             try
             {
@@ -84,17 +83,17 @@ namespace PelveRia.Core.Services
                     var response = await client.PostAsync(apiUrl, body);
                     if (response.IsSuccessStatusCode)
                     {
-                        executionError = await response.Content.ReadAsStringAsync();
+                        result = await response.Content.ReadAsStringAsync();
                     }
                     else
                     {
                         // A non-success status returns text with the status name, e.g. "Response
                         // was not successful: NotFound", and not the response body.
-                        executionError = "Response was not successful: " + response.StatusCode.ToString();
+                        result = "Response was not successful: " + response.StatusCode.ToString();
                     }
                 }
 
-                return executionError;
+                return result;
             }
             catch (Exception ex)
             {

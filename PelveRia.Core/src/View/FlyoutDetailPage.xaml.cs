@@ -176,14 +176,12 @@ namespace PelveRia.Core.View
             else
             {
                 if (printers.Count > 1) {
-                    string selectedPrinter = string.Empty;
-                    string action = await DisplayActionSheet(
+                    string selectedPrinter = await DisplayActionSheet(
                         App.MainMenu.Labels.ZebraPrintLabels.SelectPrinter,
                         App.MainMenu.Labels.GeneralLabels.Cancel,
                         null,
                         printers.Select(x => x.Name).ToArray());
 
-                    selectedPrinter = action;
                     printer = printers.FirstOrDefault(x => x.Name == selectedPrinter);                
                 }
                 else
@@ -205,7 +203,7 @@ namespace PelveRia.Core.View
                     // responsive.
                     await Task.Run(() =>
                     {
-                        using (zebraPrinter = new ZebraPrint(printer.SerialNumber))
+                        using (zebraPrinter = new ZebraPrint(printer.Address))
                         {
                             isPrinterReady = zebraPrinter.CheckPrinterStatus();                    
                             if (isPrinterReady)
@@ -500,8 +498,8 @@ namespace PelveRia.Core.View
                 if (EVTAROUtils.IsValidJson(resultString))
                 {
                     //Start ParseImageResult
-                    var resultJsonString = JsonConvert.DeserializeObject<IDScanResult>(resultString);
-                    var scanResult = resultJsonString.ParseImageResult;
+                    var idScanResult = JsonConvert.DeserializeObject<IDScanResult>(resultString);
+                    var scanResult = idScanResult.ParseImageResult;
                     //Resize photo base64string use 500 height x 500 width the same as web
                     var resizedPhotoBase64String = await ResizePhotoBase64Async(photoBase64String);
                     scanResult.PhotoBase64 = resizedPhotoBase64String;
@@ -588,8 +586,8 @@ namespace PelveRia.Core.View
                 if (App.IsIOS)
                 {
                     var payload = JsonConvert.DeserializeObject<Record360Data>(data);
-                    string return360Url = await DependencyService.Get<IRecord360Workflow>().StartRecord360Workflow(payload);
-                    webviewPage.SetRecord360Result(return360Url);
+                    string record360Status = await DependencyService.Get<IRecord360Workflow>().StartRecord360Workflow(payload);
+                    webviewPage.SetRecord360Result(record360Status);
                 }
             });
         }

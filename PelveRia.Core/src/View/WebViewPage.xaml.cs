@@ -430,8 +430,8 @@ namespace PelveRia.Core.View
 		/// </summary>
 		private void MenuMoreButton_Clicked(object sender, EventArgs e)
 		{
-            var mainFlyoutage = Application.Current.MainPage as NavigationPage;
-            var traditionalMenu = mainFlyoutage.CurrentPage as FlyoutPage;  
+            var mainNavigationPage = Application.Current.MainPage as NavigationPage;
+            var traditionalMenu = mainNavigationPage.CurrentPage as FlyoutPage;  
 			traditionalMenu.IsPresented = !traditionalMenu.IsPresented;                      
 		}
 	

@@ -524,7 +524,7 @@ namespace PelveRia.Core.ViewModel
 
         private Action<object, string> _onSelectedLocationCallback;
         private List<StripeLocation> _locations;
-        public object _onSelectedReader;
+        public object _selectedReader;
 
         private Action<string, string> _onSelectLocationCloseCallback;
 
@@ -546,7 +546,7 @@ namespace PelveRia.Core.ViewModel
             _onSelectedLocationCallback = locationsNavigationParameters.OnSelectedLocation;
             _onSelectLocationCloseCallback = locationsNavigationParameters.OnCloseSelectCallback;
 
-            _onSelectedReader = locationsNavigationParameters.OnSelectedReader;
+            _selectedReader = locationsNavigationParameters.SelectedReader;
             UpdateLocations(locationsNavigationParameters.ListOfLocations);
         }
 
@@ -558,13 +558,13 @@ namespace PelveRia.Core.ViewModel
                 OnSelectedLocation = onSelectedLocationCallback;
                 OnCloseSelectCallback = onSelectLocationCloseCallback;
                 ListOfLocations = locations;
-                OnSelectedReader = reader;
+                SelectedReader = reader;
             }
 
             public Action<object, string> OnSelectedLocation { get; }
             public Action<string, string> OnCloseSelectCallback { get; }
             public List<StripeLocation> ListOfLocations { get; }
-            public object OnSelectedReader { get; }
+            public object SelectedReader { get; }
 
         }
 
@@ -585,7 +585,7 @@ namespace PelveRia.Core.ViewModel
 
             // The reader given when the dialog opened is handed back with the chosen location id,
             // so the caller knows which reader it belongs to.
-            _onSelectedLocationCallback?.Invoke(_onSelectedReader, location.Id);
+            _onSelectedLocationCallback?.Invoke(_selectedReader, location.Id);
         }
 
         private void ExecuteCloseDialogCommand()

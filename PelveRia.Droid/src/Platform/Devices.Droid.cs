@@ -46,7 +46,7 @@ namespace PelveRia.Droid.Platform
 
         public void ForceNormalOrientation()
         {
-            ((Android.App.Activity)MainActivity.Instance).RequestedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
+            MainActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
         }
 
         /// <summary>
@@ -69,21 +69,19 @@ namespace PelveRia.Droid.Platform
                     var printers = bluetoothManager.Adapter.BondedDevices?.Where(x => x.BluetoothClass.MajorDeviceClass == MajorDeviceClass.Imaging);
                     if (printers != null && printers.Count() > 0)
                     {
-                        // The Bluetooth MAC address is carried in SerialNumber, so callers that
-                        // connect by address read it from there.
-                        zebraPrinters = printers?.Select(x => new Core.Helpers.Printer { Name = x.Name, SerialNumber = x.Address }).ToList();
+                        zebraPrinters = printers?.Select(x => new Core.Helpers.Printer { Name = x.Name, Address = x.Address }).ToList();
                     }
                 }
             }
             else
             {
-                var bluetoothManager = BluetoothAdapter.DefaultAdapter;
-                if (bluetoothManager?.IsEnabled == true)
+                var bluetoothAdapter = BluetoothAdapter.DefaultAdapter;
+                if (bluetoothAdapter?.IsEnabled == true)
                 {
-                    var printers = bluetoothManager.BondedDevices?.Where(x => x.BluetoothClass.MajorDeviceClass == MajorDeviceClass.Imaging);
+                    var printers = bluetoothAdapter.BondedDevices?.Where(x => x.BluetoothClass.MajorDeviceClass == MajorDeviceClass.Imaging);
                     if (printers != null && printers.Count() > 0)
                     {
-                        zebraPrinters = printers?.Select(x => new Core.Helpers.Printer { Name = x.Name, SerialNumber = x.Address }).ToList();
+                        zebraPrinters = printers?.Select(x => new Core.Helpers.Printer { Name = x.Name, Address = x.Address }).ToList();
                     }
                 }
             }
@@ -164,7 +162,7 @@ namespace PelveRia.Droid.Platform
             {
                 Java.IO.File pdfFile;
                 // Flag 0 is Base64 Default, the same flags GetImageFromBase64 uses.
-                byte[] pdfAsBytes = Android.Util.Base64.Decode(pdfBase64, 0);
+                byte[] pdfAsBytes = Android.Util.Base64.Decode(pdfBase64, Android.Util.Base64Flags.Default);
 
                 // From Android 10 (Q) the file is written to the app-specific Downloads folder and
                 // then copied into the shared Downloads collection through MediaStore.
@@ -197,10 +195,9 @@ namespace PelveRia.Droid.Platform
                     await fileOutputDownloadStream.FlushAsync();
                 }
                 else {
-                    Java.IO.File path = null;
                     // Before Q the public Downloads folder is written directly, which needs
                     // storage permission.
-                    path = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDownloads);
+                    Java.IO.File path = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDownloads);
                     pdfFile = new Java.IO.File(path, filename + extention);
 
                     fileOutputStream = new FileOutputStream(pdfFile, false);

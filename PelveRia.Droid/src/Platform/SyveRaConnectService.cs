@@ -40,7 +40,7 @@ namespace PelveRia.Droid.Platform
 
         private static readonly StripeDiscoveryListener _stripeDiscoveryListener = new StripeDiscoveryListener();
         private static readonly SyveRaListener _syveRaListener = new SyveRaListener(_dialogService);
-        private static readonly StripeAPIClient _stripeConnectionToken = new StripeAPIClient();
+        private static readonly StripeAPIClient _connectionTokenProvider = new StripeAPIClient();
         private static readonly BluetoothReaderListener _bluetoothReaderListener = new BluetoothReaderListener(_dialogService, _userDialogs);
 
         private ICancelable _discoverCancelable;
@@ -426,7 +426,7 @@ namespace PelveRia.Droid.Platform
                 _stripeDiscoveryListener.RegisterDiscoveryCallbacks(updateReadersCallback);
 
                 Device.BeginInvokeOnMainThread(() =>
-                    _discoverCancelable = Terminal.Instance.DiscoverReaders(config, _stripeDiscoveryListener, new TerminalCallback(HandleConnectTerminalError))
+                    _discoverCancelable = Terminal.Instance.DiscoverReaders(config, _stripeDiscoveryListener, new TerminalCallback(HandleDiscoveryTerminalError))
                 );
             }
             catch (Exception ex)
@@ -443,11 +443,11 @@ namespace PelveRia.Droid.Platform
             Log.LogLevel logLevel = Log.LogLevel.Verbose;
 
             // Registered before init, so the SDK's first token request gets this token.
-            _stripeConnectionToken.RegisterStripeToken(token);
+            _connectionTokenProvider.RegisterStripeToken(token);
 
             if (!Terminal.IsInitialized)
             {
-                Terminal.InitTerminal(mainActivity, logLevel, _stripeConnectionToken, _syveRaListener);
+                Terminal.InitTerminal(mainActivity, logLevel, _connectionTokenProvider, _syveRaListener);
             }
             else
             {
@@ -466,7 +466,7 @@ namespace PelveRia.Droid.Platform
         /// Recovery depends on matching text in the exception message. If the SDK words these
         /// messages differently, nothing here runs, but the caller is still told.
         /// </summary>
-        private void HandleConnectTerminalError(TerminalException ex)
+        private void HandleDiscoveryTerminalError(TerminalException ex)
         {
             if (ex.ToString().ToLower().Contains("generic bluetooth error"))
             {
