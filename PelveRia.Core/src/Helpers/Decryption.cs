@@ -23,11 +23,10 @@ namespace PelveRia.Core.Helpers
         /// </summary>
         public static string DecryptValue(string sValue)
         {
-            string sDecrypt = DecryptString_CustomKeyIV(sValue, KeyValue, IVValue);
-            return sDecrypt;
+            return DecryptString_CustomKeyIV(sValue, KeyValue, IVValue);
         }
 
-        private static string DecryptString_CustomKeyIV(string plainText, string KeyVal, string IVVal)
+        private static string DecryptString_CustomKeyIV(string cipherText, string KeyVal, string IVVal)
         {
             var bytesKey = Convert.FromBase64String(KeyVal);
             var bytesIV = Convert.FromBase64String(IVVal);
@@ -37,13 +36,13 @@ namespace PelveRia.Core.Helpers
             using (var rijndaelManaged = new RijndaelManaged())
             {
                 var decryptor = rijndaelManaged.CreateDecryptor(bytesKey, bytesIV);
-                using (var memoryStream = new MemoryStream(Convert.FromBase64String(plainText)))
+                using (var memoryStream = new MemoryStream(Convert.FromBase64String(cipherText)))
                 {
                     using (var cryptoStream = new CryptoStream(memoryStream, decryptor, CryptoStreamMode.Read))
                     {
                         // The buffer is sized to the base64 length, which is always longer than
                         // the decoded plaintext, so one read fits.
-                        array = new byte[plainText.Length];
+                        array = new byte[cipherText.Length];
                         cryptoStream.Read(array, 0, array.Length);
                     }
                 }

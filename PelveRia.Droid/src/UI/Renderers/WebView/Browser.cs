@@ -120,8 +120,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
             WebViewJsSettings();
             if (MainActivity.Instance.SSOToken != null)
             {
-                string weburl = HomeURL;
-                weburl = Token.SwitchEnvironment(MainActivity.Instance.SSOToken, weburl);
+                string weburl = Token.SwitchEnvironment(MainActivity.Instance.SSOToken, HomeURL);
                 string loginUrl = weburl.Replace("home", "login");
                 loginUrl += "?ssotoken=" + Uri.EscapeDataString(MainActivity.Instance.SSOToken);
                 RequestLoad(loginUrl);
@@ -256,7 +255,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
                 if (photoFile != null)
                 {
                     instance.CameraPhotoPath = "file:" + photoFile.AbsolutePath;
-                    if ((int)Android.OS.Build.VERSION.SdkInt >= 30)
+                    if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.R)
                     {
                         takePictureIntent.PutExtra(MediaStore.ExtraOutput, FileProvider.GetUriForFile(Context, Context.PackageName + ".fileprovider", photoFile));
                     }
@@ -282,14 +281,14 @@ namespace PelveRia.Droid.UI.Renderers.WebView
             chooserIntent.PutExtra(Intent.ExtraTitle, "Image Chooser");
             chooserIntent.PutExtra(Intent.ExtraInitialIntents, intentArray);
 
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 30)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.R)
             {
-                instance.ActivityRequestCode = 3;
+                instance.ActivityRequestCode = MainActivity.INPUT_FILE_REQUEST_CODE;
                 instance.ActivityLauncher.Launch(chooserIntent);
             }
             else
             {
-                instance.StartActivityForResult(chooserIntent, 3);
+                instance.StartActivityForResult(chooserIntent, MainActivity.INPUT_FILE_REQUEST_CODE);
             }
 
             return true;
@@ -299,7 +298,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         {
             var timeStamp = DateTime.Now.ToString("yyyyMMdd_HHmmss");
             var imageFileName = "JPEG_" + timeStamp + "_";
-            File storageDir = (int)Android.OS.Build.VERSION.SdkInt >= 29 ? Context.GetExternalFilesDir(Android.OS.Environment.DirectoryPictures) : Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures);
+            File storageDir = Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Q ? Context.GetExternalFilesDir(Android.OS.Environment.DirectoryPictures) : Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures);
             return File.CreateTempFile(imageFileName, ".jpg", storageDir);
         }
 
@@ -341,7 +340,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
             Debug.Debug(Browser.TAG, "OnPageFinished Action, URL:" + url);
             Browser.HideLoader();
             url = url.ToLower();
-            string temp = App.LimitedURLs.FirstOrDefault(x => url.Contains(x));
+            string limitedUrl = App.LimitedURLs.FirstOrDefault(x => url.Contains(x));
             if (url.Contains("/logout.aspx"))
             {
                 if (App.MainMenu != null)
@@ -350,7 +349,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
                     Browser.ClearCookies();
                 }
             }
-            else if (!Browser.IsRequestLoad && temp == null && url.Contains("mbl_menunavigator"))
+            else if (!Browser.IsRequestLoad && limitedUrl == null && url.Contains("mbl_menunavigator"))
             {
                 Browser.InvokeContentPage?.Invoke(CallType.List, url);
             }
@@ -373,16 +372,16 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         {
             Android.Net.Http.SslCertificate sslCert = error.Certificate;
             var serverRawCert = GetCertificateForRawResource(Droid.Resource.Raw.myrentalwide, Browser.Context);
-            var cType = ConvertSSLCertificateToCertificate(sslCert);
+            var serverCertificate = ConvertSSLCertificateToCertificate(sslCert);
             try
             {
-                if (cType != null && serverRawCert != null
+                if (serverCertificate != null && serverRawCert != null
                     && !error.HasError(Android.Net.Http.SslErrorType.Expired)
                     && !error.HasError(Android.Net.Http.SslErrorType.Idmismatch)
                     && !error.HasError(Android.Net.Http.SslErrorType.Notyetvalid)
                     && !error.HasError(Android.Net.Http.SslErrorType.DateInvalid))
                 {
-                    cType.Verify(serverRawCert.PublicKey);
+                    serverCertificate.Verify(serverRawCert.PublicKey);
                     handler.Proceed();
                 }
                 else
