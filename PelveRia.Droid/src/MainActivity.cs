@@ -89,7 +89,7 @@ namespace PelveRia.Droid
 
 			LoadApplication(new App());
             ZXing.Net.Mobile.Forms.Android.Platform.Init();
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 30)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.R)
             {
                 ActivityCallback = new ActivityResultCallback(this);
                 ActivityLauncher = RegisterForActivityResult(new AndroidX.Activity.Result.Contract.ActivityResultContracts.StartActivityForResult(), ActivityCallback);
@@ -187,7 +187,7 @@ namespace PelveRia.Droid
                     break;
 
                 case BLUETOOTH_PERMISSIONS_REQUEST:
-                    if((int)Android.OS.Build.VERSION.SdkInt >= 31)
+                    if(Build.VERSION.SdkInt >= BuildVersionCodes.S)
                     {
                         CheckRequestPermissionsResult(grantResults, Android.Manifest.Permission.BluetoothScan);
                     }
@@ -253,7 +253,7 @@ namespace PelveRia.Droid
         // Method to handle the Bluetooth Permission Check
         public void HandleBlueToothPermission(Action callback, string errorMessage)
         {
-            if((int)Android.OS.Build.VERSION.SdkInt >= 31)
+            if(Build.VERSION.SdkInt >= BuildVersionCodes.S)
             {
                 HanldePermissions(callback, errorMessage, new[] { Android.Manifest.Permission.BluetoothScan, Android.Manifest.Permission.BluetoothConnect}, BLUETOOTH_PERMISSIONS_REQUEST);
             }
@@ -266,7 +266,7 @@ namespace PelveRia.Droid
         // Method to handle the storage permission
         public void HandleStoragePermission(Action callback, string errorMessage)
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 33)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu)
             {
                 HanldePermissions(callback, errorMessage, new string[] {}, DEFAULT_REQUEST_CODE);
             }

@@ -37,7 +37,7 @@ namespace PelveRia.Droid.Platform
             {
                 case "TEMPUS":
                     intent.SetAction(Android.Content.Intent.ActionView);
-                    intent.SetData(Android.Net.Uri.Parse(stringUri.ToString()));
+                    intent.SetData(Android.Net.Uri.Parse(stringUri));
 
                     // Checks that some activity handles the URI before starting it. StartActivity
                     // would throw if none did.
@@ -86,12 +86,12 @@ namespace PelveRia.Droid.Platform
                         // versions use StartActivityForResult. Both use request code 5.
                         if (Build.VERSION.SdkInt >= BuildVersionCodes.R)
                         {
-                            mainActivity.ActivityRequestCode = 5;
+                            mainActivity.ActivityRequestCode = MainActivity.CENPOS_REQUEST_CODE;
                             mainActivity.ActivityLauncher.Launch(intent);
                         }
                         else
                         {
-                            mainActivity.StartActivityForResult(intent, 5);
+                            mainActivity.StartActivityForResult(intent, MainActivity.CENPOS_REQUEST_CODE);
                         }
                     }
                     else
@@ -106,7 +106,7 @@ namespace PelveRia.Droid.Platform
 
                 default:
                     intent.SetAction(Android.Content.Intent.ActionView);
-                    intent.SetData(Android.Net.Uri.Parse(stringUri.ToString()));
+                    intent.SetData(Android.Net.Uri.Parse(stringUri));
 
                     if (intent.ResolveActivityInfo(mainActivity.PackageManager, PackageInfoFlags.MatchDefaultOnly) != null)
                     {
