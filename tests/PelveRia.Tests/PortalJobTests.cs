@@ -22,6 +22,16 @@ namespace PelveRia.Tests
             return lines.Skip(start).TakeWhile(x => !x.StartsWith("> ")).ToList();
         }
 
+        // A port nothing listens on: the system picks one, and it is given back at once.
+        private static int FreePort()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
         [Fact]
         public void Menu_ShowsTheFlyoutAndATappedItemLoadsItsUrl()
         {
@@ -150,10 +160,7 @@ namespace PelveRia.Tests
         [Fact]
         public void SocketBridge_ABadPortStartsNothingThenDataFlowsUntilDisconnect()
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = FreePort();
             var connect = "js socketBridge {\"type\": \"connect\", \"url\": \"127.0.0.1\", \"port\": \"" + port + "\", \"timeout\": \"2000\"}";
             var send = "js socketBridge {\"type\": \"send\", \"message\": \"hello\"}";
             var lines = Run("js socketBridge {\"type\": \"start\", \"listenerport\": \"99999\"}", "js socketBridge {\"type\": \"start\", \"listenerport\": \"" + port + "\"}",
@@ -168,10 +175,7 @@ namespace PelveRia.Tests
         {
             var busy = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Any, 0);
             busy.Start();
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = FreePort();
             var connect = "js socketBridge {\"type\": \"connect\", \"url\": \"127.0.0.1\", \"port\": \"" + port + "\", \"timeout\": \"2000\"}";
             var send = "js socketBridge {\"type\": \"send\", \"message\": \"hello\"}";
             var lines = Run("js socketBridge {\"type\": \"start\", \"listenerport\": \"" + ((System.Net.IPEndPoint)busy.LocalEndpoint).Port + "\"}", connect,
