@@ -149,6 +149,16 @@ namespace PelveRia.Tests
         }
 
         [Fact]
+        public void Bridge_APageOfAnotherSiteGetsNoAnswerUntilThePortalIsBack()
+        {
+            const string call = "js viewBrowser {\"uri\": \"https://127.0.0.1/help\"}";
+            var lines = Run("navigate https://offers.example.com/deal.aspx", call, "navigate http://127.0.0.1:8080/rental/orders.aspx", call);
+
+            Assert.DoesNotContain(After(lines, call), x => x.StartsWith("intent:"));
+            Assert.Contains("intent: android.intent.action.VIEW https://127.0.0.1/help", After(lines, call, 2));
+        }
+
+        [Fact]
         public void RentalLoading_ShowsAndHidesTheLoader()
         {
             var lines = Run("js rentalLoading {\"screenLoad\": true}", "js rentalLoading {\"screenLoad\": false}");

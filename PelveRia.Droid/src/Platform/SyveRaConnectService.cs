@@ -251,11 +251,9 @@ namespace PelveRia.Droid.Platform
             {
                 CancelScan();
 
-                // Errors on the connect path are reported through the card-read error callback,
-                // not the connect one. It is null if no capture has run yet.
                 Device.BeginInvokeOnMainThread(() =>
-                    _errorCardReadCallback(ex.ToString(),
-                                           MainMenu.Labels?.StripeLabels?.StripeConnectError ?? string.Empty)
+                    errorConnectReaderCallback(ex.ToString(),
+                                               MainMenu.Labels?.StripeLabels?.StripeConnectError ?? string.Empty)
                 );
             }
         }
@@ -317,8 +315,8 @@ namespace PelveRia.Droid.Platform
                 CancelScan();
 
                 Device.BeginInvokeOnMainThread(() =>
-                    _errorCardReadCallback(ex.ToString(),
-                                           MainMenu.Labels?.StripeLabels?.StripeConnectError ?? string.Empty)
+                    _errorConnectReaderCallback(ex.ToString(),
+                                                MainMenu.Labels?.StripeLabels?.StripeConnectError ?? string.Empty)
                 );
             }
         }
@@ -380,7 +378,7 @@ namespace PelveRia.Droid.Platform
                 CancelScan();
 
                 Device.BeginInvokeOnMainThread(() =>
-                    _errorCardReadCallback(ex.ToString(), MainMenu.Labels?.StripeLabels?.StripeConnectError ?? string.Empty)
+                    _errorConnectReaderCallback(ex.ToString(), MainMenu.Labels?.StripeLabels?.StripeConnectError ?? string.Empty)
                 );
             }
         }

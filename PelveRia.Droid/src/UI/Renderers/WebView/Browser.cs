@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Graphics;
@@ -38,6 +39,9 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         public View ProgessOverlay { get; set; }
         public AnimationDrawable SpinAction { get; set; }
         public string HomeURL { get; set; }
+        // Only pages from a site the app itself loaded may call the JS bridge.
+        readonly HashSet<string> appHosts = new HashSet<string>();
+        public bool IsAppHostPage { get; set; }
 
         public Browser(Context context) : base(context)
         {
@@ -64,8 +68,13 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         public void RequestLoad(String url, bool isRequestLoad = true)
         {
             IsRequestLoad = isRequestLoad;
+            appHosts.Add(HostOf(url));
             webView.LoadUrl(url);
         }
+
+        public bool IsAppHost(string url) => appHosts.Contains(HostOf(url));
+
+        static string HostOf(string url) => Uri.TryCreate(url, UriKind.Absolute, out var uri) ? uri.Host : url;
 
         public void ShowLoader(bool isStart, String message = "")
         {
@@ -332,6 +341,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
         {
             Debug.Debug(Browser.TAG, "OnPageStarted Action, URL:" + url);
             Browser.ShowLoader(true);
+            Browser.IsAppHostPage = Browser.IsAppHost(url);
             App.IsLocationChangeURL = url.ToLower().Contains("locationid=");
         }
 
@@ -501,7 +511,7 @@ namespace PelveRia.Droid.UI.Renderers.WebView
 
         public void InvokeAction(CallType callType, string data)
         {
-            if (Browser != null && Browser.TryGetTarget(out var browser))
+            if (Browser != null && Browser.TryGetTarget(out var browser) && browser.IsAppHostPage)
             {
                 browser.InvokeContentPage.Invoke(callType, data);
             }

@@ -74,11 +74,10 @@ namespace IO.Ktor.Util.Date {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.ktor.util.date']/class[@name='DateKt']/method[@name='plus' and count(parameter)=2 and parameter[1][@type='io.ktor.util.date.GMTDate'] and parameter[2][@type='long']]"
 		[Register ("plus", "(Lio/ktor/util/date/GMTDate;J)Lio/ktor/util/date/GMTDate;", "")]
-		public static unsafe global::IO.Ktor.Util.Date.GMTDate Plus (global::Java.Lang.Object? obj, long milliseconds)
+		public static unsafe global::IO.Ktor.Util.Date.GMTDate Plus (global::IO.Ktor.Util.Date.GMTDate obj, long milliseconds)
 		{
-			// Plus(Object?, long) calls plus, and Plus(GMTDate, long) calls plus-HG0u8IE. This
-			// pairing is the reverse of Minus. A GMTDate argument binds to the more specific
-			// GMTDate overload, so it reaches plus-HG0u8IE.
+			// Plus(GMTDate, long) calls plus, and Plus(Object?, long) calls plus-HG0u8IE, as with
+			// Minus.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
@@ -92,7 +91,7 @@ namespace IO.Ktor.Util.Date {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.ktor.util.date']/class[@name='DateKt']/method[@name='plus-HG0u8IE' and count(parameter)=2 and parameter[1][@type='io.ktor.util.date.GMTDate'] and parameter[2][@type='long']]"
 		[Register ("plus-HG0u8IE", "(Lio/ktor/util/date/GMTDate;J)Lio/ktor/util/date/GMTDate;", "")]
-		public static unsafe global::IO.Ktor.Util.Date.GMTDate Plus (global::IO.Ktor.Util.Date.GMTDate obj, long duration)
+		public static unsafe global::IO.Ktor.Util.Date.GMTDate Plus (global::Java.Lang.Object? obj, long duration)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];

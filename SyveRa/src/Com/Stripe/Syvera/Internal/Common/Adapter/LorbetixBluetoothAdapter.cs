@@ -19,7 +19,7 @@ public abstract class LorbetixBluetoothAdapter : global::Com.Stripe.Syvera.Inter
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.syvera.internal.common.adapter']/class[@name='LorbetixBluetoothAdapter']/method[@name='makeHardwareReader' and count(parameter)=1 and parameter[1][@type='com.stripe.syvera.external.models.Reader']]"
 	[global::Android.Runtime.Register ("makeHardwareReader", "(Lcom/stripe/syvera/external/models/Reader;)Lcom/stripe/core/hardware/Reader$BluetoothReader;", "GetMakeHardwareReader_Lcom_stripe_syvera_external_models_Reader_Handler")]
-	protected unsafe global::Com.Stripe.Core.Hardware.Reader? MakeHardwareReader (global::Com.Stripe.Core.Hardware.Reader? reader)
+	protected override unsafe global::Com.Stripe.Core.Hardware.Reader? MakeHardwareReader (global::Com.Stripe.Syvera.External.Models.Reader? reader)
 	{
 		try {
 			// The argument array lives on the stack only for this call, so nothing has to be freed

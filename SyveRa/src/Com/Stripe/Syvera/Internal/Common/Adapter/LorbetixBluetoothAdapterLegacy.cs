@@ -8,10 +8,9 @@ namespace Com.Stripe.Syvera.Internal.Common.Adapter {
 	public abstract class LorbetixBluetoothAdapterLegacy : global::Com.Stripe.Syvera.Internal.Common.Adapter.LorbetixAdapterLegacy {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.stripe.syvera.internal.common.adapter']/class[@name='LorbetixBluetoothAdapterLegacy']/method[@name='makeHardwareReader' and count(parameter)=1 and parameter[1][@type='com.stripe.syvera.external.models.Reader']]"
 		[global::Android.Runtime.Register ("makeHardwareReader", "(Lcom/stripe/syvera/external/models/Reader;)Lcom/stripe/core/hardware/Reader$BluetoothReader;", "GetMakeHardwareReader_Lcom_stripe_syvera_external_models_Reader_Handler")]
-		protected unsafe global::Com.Stripe.Core.Hardware.Reader MakeHardwareReader (global::Com.Stripe.Core.Hardware.Reader reader)
+		protected override unsafe global::Com.Stripe.Core.Hardware.Reader MakeHardwareReader (global::Com.Stripe.Syvera.External.Models.Reader reader)
 		{
-			// Protected and not virtual in C#, so a managed subclass cannot override it; it always
-			// calls the Java method.
+			// Overrides the abstract base method; it calls the Java method.
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null reader is passed to Java as a null reference, not as an error.
